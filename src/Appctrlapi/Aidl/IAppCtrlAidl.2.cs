@@ -3,7 +3,6 @@ using Android.OS;
 using Android.Runtime;
 using Com.Brinotia.Appctrlapi.Aidl;
 using Java.Interop;
-using Org.Json;
 using System;
 using System.Collections;
 using System.Collections.Generic;

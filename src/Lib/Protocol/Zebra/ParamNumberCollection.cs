@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using Android.Content;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using Java.Util;
 
 namespace Com.Brinotia.Lib.Protocol.Zebra {

@@ -1,9 +1,5 @@
 using System;
 using Android.Runtime;
-using Android.Graphics;
-using Android.Telephony;
-using Android.Views;
-using Android.Widget;
 using Java.Lang;
 using Com.Brinotia.Lib.Protocol.Zebra;
 
@@ -12,7 +8,7 @@ namespace Com.Brinotia.Lib.Protocol.Zebra {
   /// Only static encode and decode are used; the constructor exists because the Java class has a
   /// public no-argument one.
   /// </summary>
-  [Android.Runtime.Register("com/brinotia/lib/protocol/zebra/ZebraCodec", DoNotGenerateAcw = true)]
+  [global::Android.Runtime.Register("com/brinotia/lib/protocol/zebra/ZebraCodec", DoNotGenerateAcw = true)]
   public class ZebraCodec : global::Java.Lang.Object {
     static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/brinotia/lib/protocol/zebra/ZebraCodec", typeof (ZebraCodec));
 

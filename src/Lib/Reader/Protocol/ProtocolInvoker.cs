@@ -7,7 +7,6 @@ using Com.Brinotia.Lib.Protocol.Params;
 using Com.Brinotia.Lib.Protocol;
 using Java.Interop;
 using Java.Lang;
-using static Android.Icu.Text.Transliterator;
 using Com.Brinotia.Lib.Reader.Protocol;
 
 namespace Com.Brinotia.Lib.Reader.Protocol
