@@ -21,7 +21,7 @@ namespace Com.Brinotia.Dmservice {
 			// Each n_ method is a JNI callback for Java-side calls on a managed implementer;
 			// DoNotTransfer leaves the incoming handle owned by Java, and ToLocalJniHandle returns
 			// a fresh local reference for Java to own.
-			return Android.Runtime.JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<IPogoCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.GunStatus);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<IPogoCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.GunStatus);
 		}
 #pragma warning restore 0169
 
@@ -47,7 +47,7 @@ namespace Com.Brinotia.Dmservice {
 		}
 		static nint n_GetUartPath (nint jnienv, nint native__this)
 		{
-			return Android.Runtime.JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<IPogoCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.UartPath);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<IPogoCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.UartPath);
 		}
 #pragma warning restore 0169
 
@@ -69,7 +69,7 @@ namespace Com.Brinotia.Dmservice {
 		}
 		static nint n_ClockOff (nint jnienv, nint native__this)
 		{
-			return Android.Runtime.JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<IPogoCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.ClockOff ());
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<IPogoCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.ClockOff ());
 		}
 #pragma warning restore 0169
 
@@ -94,7 +94,7 @@ namespace Com.Brinotia.Dmservice {
 		}
 		static nint n_ClockOn (nint jnienv, nint native__this)
 		{
-			return Android.Runtime.JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<IPogoCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.ClockOn ());
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<IPogoCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.ClockOn ());
 		}
 #pragma warning restore 0169
 
@@ -115,7 +115,7 @@ namespace Com.Brinotia.Dmservice {
 		}
 		static nint n_CloseSerialPort (nint jnienv, nint native__this)
 		{
-			return Android.Runtime.JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<IPogoCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.CloseSerialPort ());
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<IPogoCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.CloseSerialPort ());
 		}
 #pragma warning restore 0169
 
@@ -169,8 +169,8 @@ namespace Com.Brinotia.Dmservice {
 		static nint n_OpenSerialPort_Ljava_lang_String_IIIIII (nint jnienv, nint native__this, nint native_p0, int p1, int p2, int p3, int p4, int p5, int p6)
 		{
 			var __this = Java.Lang.Object.GetObject<IPogoCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			return Android.Runtime.JNIEnv.ToLocalJniHandle (__this.OpenSerialPort (p0, p1, p2, p3, p4, p5, p6));
+			string? p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.OpenSerialPort (p0, p1, p2, p3, p4, p5, p6));
 		}
 #pragma warning restore 0169
 
@@ -212,7 +212,7 @@ namespace Com.Brinotia.Dmservice {
 		}
 		static nint n_PowerOff (nint jnienv, nint native__this)
 		{
-			return Android.Runtime.JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<IPogoCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.PowerOff ());
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<IPogoCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.PowerOff ());
 		}
 #pragma warning restore 0169
 
@@ -233,7 +233,7 @@ namespace Com.Brinotia.Dmservice {
 		}
 		static nint n_PowerOn (nint jnienv, nint native__this)
 		{
-			return Android.Runtime.JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<IPogoCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.PowerOn ());
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<IPogoCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.PowerOn ());
 		}
 #pragma warning restore 0169
 
@@ -254,7 +254,7 @@ namespace Com.Brinotia.Dmservice {
 		}
 		static nint n_AsBinder (nint jnienv, nint native__this)
 		{
-			return Android.Runtime.JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<IPogoCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AsBinder ());
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<IPogoCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AsBinder ());
 		}
 #pragma warning restore 0169
 

@@ -75,7 +75,7 @@ namespace Com.Brinotia.Dmservice {
 		}
 #pragma warning restore 0169
 
-		public unsafe Android.OS.Bundle? ExportEaSeriesSettings (string? filePath)
+		public unsafe global::Android.OS.Bundle? ExportEaSeriesSettings (string? filePath)
 		{
 			const string __id = "exportEaSeriesSettings.(Ljava/lang/String;)Landroid/os/Bundle;";
 			// A null path is passed on to Java as a null string rather than being rejected here,
@@ -93,7 +93,7 @@ namespace Com.Brinotia.Dmservice {
 				// TransferLocalRef hands ownership of the returned local reference to the wrapper,
 				// so the handle must not be deleted here as well; a null handle yields a null
 				// Bundle.
-				return global::Java.Lang.Object.GetObject<Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// The Java string built from the path is a local reference; freeing it in finally
 				// keeps local references from piling up when the call throws or is made repeatedly
@@ -122,7 +122,7 @@ namespace Com.Brinotia.Dmservice {
 		/// <summary>
 		/// Takes a folder path, unlike the series export, which takes a file path.
 		/// </summary>
-		public unsafe Android.OS.Bundle? ExportSettings (string? folderPath)
+		public unsafe global::Android.OS.Bundle? ExportSettings (string? folderPath)
 		{
 			const string __id = "exportSettings.(Ljava/lang/String;)Landroid/os/Bundle;";
 			IntPtr native_folderPath = JNIEnv.NewString (folderPath);
@@ -130,7 +130,7 @@ namespace Com.Brinotia.Dmservice {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_folderPath);
 				var __rm = _members_com_brinotia_dmservice_IScannerCtrlAidl.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_folderPath);
 			}
@@ -157,7 +157,7 @@ namespace Com.Brinotia.Dmservice {
 		/// Like ExportSettings, this takes a folder path; ImportUSSProfile takes a file path
 		/// instead.
 		/// </summary>
-		public unsafe Android.OS.Bundle? ExportUSSProfile (string? folderPath)
+		public unsafe global::Android.OS.Bundle? ExportUSSProfile (string? folderPath)
 		{
 			const string __id = "exportUSSProfile.(Ljava/lang/String;)Landroid/os/Bundle;";
 			IntPtr native_folderPath = JNIEnv.NewString (folderPath);
@@ -165,7 +165,7 @@ namespace Com.Brinotia.Dmservice {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_folderPath);
 				var __rm = _members_com_brinotia_dmservice_IScannerCtrlAidl.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_folderPath);
 			}
@@ -188,7 +188,7 @@ namespace Com.Brinotia.Dmservice {
 		}
 #pragma warning restore 0169
 
-		public unsafe Android.OS.Bundle? ImportEaSeriesSettings (string? filePath)
+		public unsafe global::Android.OS.Bundle? ImportEaSeriesSettings (string? filePath)
 		{
 			const string __id = "importEaSeriesSettings.(Ljava/lang/String;)Landroid/os/Bundle;";
 			IntPtr native_filePath = JNIEnv.NewString (filePath);
@@ -196,7 +196,7 @@ namespace Com.Brinotia.Dmservice {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_filePath);
 				var __rm = _members_com_brinotia_dmservice_IScannerCtrlAidl.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_filePath);
 			}
@@ -219,7 +219,7 @@ namespace Com.Brinotia.Dmservice {
 		}
 #pragma warning restore 0169
 
-		public unsafe Android.OS.Bundle? ImportSettings (string? folderPath)
+		public unsafe global::Android.OS.Bundle? ImportSettings (string? folderPath)
 		{
 			const string __id = "importSettings.(Ljava/lang/String;)Landroid/os/Bundle;";
 			IntPtr native_folderPath = JNIEnv.NewString (folderPath);
@@ -227,7 +227,7 @@ namespace Com.Brinotia.Dmservice {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_folderPath);
 				var __rm = _members_com_brinotia_dmservice_IScannerCtrlAidl.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_folderPath);
 			}
@@ -254,7 +254,7 @@ namespace Com.Brinotia.Dmservice {
 		/// Takes a file path, whereas the profile export takes a folder path, so the two are not
 		/// symmetric.
 		/// </summary>
-		public unsafe Android.OS.Bundle? ImportUSSProfile (string? filePath)
+		public unsafe global::Android.OS.Bundle? ImportUSSProfile (string? filePath)
 		{
 			const string __id = "importUSSProfile.(Ljava/lang/String;)Landroid/os/Bundle;";
 			IntPtr native_filePath = JNIEnv.NewString (filePath);
@@ -262,7 +262,7 @@ namespace Com.Brinotia.Dmservice {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_filePath);
 				var __rm = _members_com_brinotia_dmservice_IScannerCtrlAidl.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_filePath);
 			}
@@ -285,7 +285,7 @@ namespace Com.Brinotia.Dmservice {
 #pragma warning restore 0169
 
 
-		public unsafe Android.OS.IBinder? AsBinder ()
+		public unsafe global::Android.OS.IBinder? AsBinder ()
 		{
 			const string __id = "asBinder.()Landroid/os/IBinder;";
 			// asBinder is declared on android.os.IInterface, so it is looked up through that
@@ -293,7 +293,7 @@ namespace Com.Brinotia.Dmservice {
 			var __rm = _members_android_os_IInterface.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 			// Ownership of the returned local reference moves to the wrapper, in the same way as
 			// for the Bundle results.
-			return global::Java.Lang.Object.GetObject<Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 	}

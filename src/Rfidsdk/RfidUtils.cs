@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Com.Brinotia.Rfidsdk
 {
-	[Android.Runtime.Register ("com/brinotia/rfidsdk/RfidUtils", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/brinotia/rfidsdk/RfidUtils", DoNotGenerateAcw=true)]
 	public partial class RfidUtils : Java.Lang.Object
 	{
 		/// <summary>
@@ -15,22 +15,22 @@ namespace Com.Brinotia.Rfidsdk
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/brinotia/rfidsdk/RfidUtils", typeof (RfidUtils));
 
 
-		[Android.Runtime.Register ("com/brinotia/rfidsdk/RfidUtils$BLOCKPERMALOCK_PARMS", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/brinotia/rfidsdk/RfidUtils$BLOCKPERMALOCK_PARMS", DoNotGenerateAcw=true)]
 		public partial class BLOCKPERMALOCK_PARMS : Java.Lang.Object
 		{
-			[Android.Runtime.Register ("accessPassword")]
+			[global::Android.Runtime.Register ("accessPassword")]
 			public long AccessPassword {
 				get { return _members.InstanceFields.GetInt64Value ("accessPassword.J", this); }
 				set { _members.InstanceFields.SetValue ("accessPassword.J", this, value); }
 			}
 
-			[Android.Runtime.Register ("length")]
+			[global::Android.Runtime.Register ("length")]
 			public short Length {
 				get { return _members.InstanceFields.GetInt16Value ("length.S", this); }
 				set { _members.InstanceFields.SetValue ("length.S", this, value); }
 			}
 
-			[Android.Runtime.Register ("mask")]
+			[global::Android.Runtime.Register ("mask")]
 			public System.Collections.Generic.IList<short>? Mask {
 				get { return global::Android.Runtime.JavaArray<short>.FromJniHandle (_members.InstanceFields.GetObjectValue ("mask.[S", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				set {
@@ -43,13 +43,13 @@ namespace Com.Brinotia.Rfidsdk
 				}
 			}
 
-			[Android.Runtime.Register ("memoryBank")]
+			[global::Android.Runtime.Register ("memoryBank")]
 			public short MemoryBank {
 				get { return _members.InstanceFields.GetInt16Value ("memoryBank.S", this); }
 				set { _members.InstanceFields.SetValue ("memoryBank.S", this, value); }
 			}
 
-			[Android.Runtime.Register ("pCallback")]
+			[global::Android.Runtime.Register ("pCallback")]
 			public global::Com.Brinotia.Rfidsdk.RfidUtils.RfidPacketCallback? PCallback {
 				get { return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Rfidsdk.RfidUtils.RfidPacketCallback> (_members.InstanceFields.GetObjectValue ("pCallback.Lcom/brinotia/rfidsdk/RfidUtils$RfidPacketCallback;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				set {
@@ -62,13 +62,13 @@ namespace Com.Brinotia.Rfidsdk
 				}
 			}
 
-			[Android.Runtime.Register ("readLock")]
+			[global::Android.Runtime.Register ("readLock")]
 			public short ReadLock {
 				get { return _members.InstanceFields.GetInt16Value ("readLock.S", this); }
 				set { _members.InstanceFields.SetValue ("readLock.S", this, value); }
 			}
 
-			[Android.Runtime.Register ("startAddress")]
+			[global::Android.Runtime.Register ("startAddress")]
 			public int StartAddress {
 				get { return _members.InstanceFields.GetInt32Value ("startAddress.I", this); }
 				set { _members.InstanceFields.SetValue ("startAddress.I", this, value); }
@@ -81,7 +81,7 @@ namespace Com.Brinotia.Rfidsdk
 		}
 
 
-		[Android.Runtime.Register ("com/brinotia/rfidsdk/RfidUtils$ALGORITHM_PARMS", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/brinotia/rfidsdk/RfidUtils$ALGORITHM_PARMS", DoNotGenerateAcw=true)]
 		public class ALGORITHM_PARMS : Java.Lang.Object
 		{
 			/// <summary>
@@ -89,31 +89,31 @@ namespace Com.Brinotia.Rfidsdk
 			/// 16-bit short, "I" a 32-bit int, "J" a 64-bit long and "[S" a short array. Changing a
 			/// property type without changing its code makes the field lookup fail.
 			/// </summary>
-			[Android.Runtime.Register ("algorithm")]
+			[global::Android.Runtime.Register ("algorithm")]
 			public short Algorithm {
 				get { return _members.InstanceFields.GetInt16Value ("algorithm.S", this); }
 				set { _members.InstanceFields.SetValue ("algorithm.S", this, value); }
 			}
 
-			[Android.Runtime.Register ("dualTarget")]
+			[global::Android.Runtime.Register ("dualTarget")]
 			public short DualTarget {
 				get { return _members.InstanceFields.GetInt16Value ("dualTarget.S", this); }
 				set { _members.InstanceFields.SetValue ("dualTarget.S", this, value); }
 			}
 
-			[Android.Runtime.Register ("initQ")]
+			[global::Android.Runtime.Register ("initQ")]
 			public short InitQ {
 				get { return _members.InstanceFields.GetInt16Value ("initQ.S", this); }
 				set { _members.InstanceFields.SetValue ("initQ.S", this, value); }
 			}
 
-			[Android.Runtime.Register ("maxQ")]
+			[global::Android.Runtime.Register ("maxQ")]
 			public short MaxQ {
 				get { return _members.InstanceFields.GetInt16Value ("maxQ.S", this); }
 				set { _members.InstanceFields.SetValue ("maxQ.S", this, value); }
 			}
 
-			[Android.Runtime.Register ("minQ")]
+			[global::Android.Runtime.Register ("minQ")]
 			public short MinQ {
 				get { return _members.InstanceFields.GetInt16Value ("minQ.S", this); }
 				set { _members.InstanceFields.SetValue ("minQ.S", this, value); }
@@ -194,10 +194,10 @@ namespace Com.Brinotia.Rfidsdk
 		/// Wrapper for the Java ANTENNA_INVRNDCNT object. It follows the same field, constructor
 		/// and ownership rules as ALGORITHM_PARMS.
 		/// </summary>
-		[Android.Runtime.Register ("com/brinotia/rfidsdk/RfidUtils$ANTENNA_INVRNDCNT", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/brinotia/rfidsdk/RfidUtils$ANTENNA_INVRNDCNT", DoNotGenerateAcw=true)]
 		public class ANTENNA_INVRNDCNT : Java.Lang.Object
 		{
-			[Android.Runtime.Register ("antennaId")]
+			[global::Android.Runtime.Register ("antennaId")]
 			public short AntennaId {
 				get { return _members.InstanceFields.GetInt16Value ("antennaId.S", this); }
 				set { _members.InstanceFields.SetValue ("antennaId.S", this, value); }
@@ -206,7 +206,7 @@ namespace Com.Brinotia.Rfidsdk
 			/// <summary>
 			/// The "I" code means this is a 32-bit Java int, while AntennaId is a short.
 			/// </summary>
-			[Android.Runtime.Register ("roundCount")]
+			[global::Android.Runtime.Register ("roundCount")]
 			public int RoundCount {
 				get { return _members.InstanceFields.GetInt32Value ("roundCount.I", this); }
 				set { _members.InstanceFields.SetValue ("roundCount.I", this, value); }
@@ -262,22 +262,22 @@ namespace Com.Brinotia.Rfidsdk
 		/// Wrapper for the Java ANTENNA_SETTING object. DwellTime and PowerLevel are 32-bit ints;
 		/// AntennaId is a short.
 		/// </summary>
-		[Android.Runtime.Register ("com/brinotia/rfidsdk/RfidUtils$ANTENNA_SETTING", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/brinotia/rfidsdk/RfidUtils$ANTENNA_SETTING", DoNotGenerateAcw=true)]
 		public class ANTENNA_SETTING : Java.Lang.Object
 		{
-			[Android.Runtime.Register ("antennaId")]
+			[global::Android.Runtime.Register ("antennaId")]
 			public short AntennaId {
 				get { return _members.InstanceFields.GetInt16Value ("antennaId.S", this); }
 				set { _members.InstanceFields.SetValue ("antennaId.S", this, value); }
 			}
 
-			[Android.Runtime.Register ("dwellTime")]
+			[global::Android.Runtime.Register ("dwellTime")]
 			public int DwellTime {
 				get { return _members.InstanceFields.GetInt32Value ("dwellTime.I", this); }
 				set { _members.InstanceFields.SetValue ("dwellTime.I", this, value); }
 			}
 
-			[Android.Runtime.Register ("powerLevel")]
+			[global::Android.Runtime.Register ("powerLevel")]
 			public int PowerLevel {
 				get { return _members.InstanceFields.GetInt32Value ("powerLevel.I", this); }
 				set { _members.InstanceFields.SetValue ("powerLevel.I", this, value); }
@@ -332,16 +332,16 @@ namespace Com.Brinotia.Rfidsdk
 		/// <summary>
 		/// Wrapper for the Java ANTENNA_STATE object, with two short fields.
 		/// </summary>
-		[Android.Runtime.Register ("com/brinotia/rfidsdk/RfidUtils$ANTENNA_STATE", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/brinotia/rfidsdk/RfidUtils$ANTENNA_STATE", DoNotGenerateAcw=true)]
 		public class ANTENNA_STATE : Java.Lang.Object
 		{
-			[Android.Runtime.Register ("antennaId")]
+			[global::Android.Runtime.Register ("antennaId")]
 			public short AntennaId {
 				get { return _members.InstanceFields.GetInt16Value ("antennaId.S", this); }
 				set { _members.InstanceFields.SetValue ("antennaId.S", this, value); }
 			}
 
-			[Android.Runtime.Register ("state")]
+			[global::Android.Runtime.Register ("state")]
 			public short State {
 				get { return _members.InstanceFields.GetInt16Value ("state.S", this); }
 				set { _members.InstanceFields.SetValue ("state.S", this, value); }
@@ -397,44 +397,44 @@ namespace Com.Brinotia.Rfidsdk
 		/// Wrapper for the Java AUTHENTICATE_PARMS object. Its fields are read and written directly
 		/// on the Java object, so every get or set crosses JNI.
 		/// </summary>
-		[Android.Runtime.Register ("com/brinotia/rfidsdk/RfidUtils$AUTHENTICATE_PARMS", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/brinotia/rfidsdk/RfidUtils$AUTHENTICATE_PARMS", DoNotGenerateAcw=true)]
 		public class AUTHENTICATE_PARMS : Java.Lang.Object
 		{
 			/// <summary>
 			/// The "J" code means a 64-bit Java long, so the full long range passes through
 			/// unchanged.
 			/// </summary>
-			[Android.Runtime.Register ("accessPassword")]
+			[global::Android.Runtime.Register ("accessPassword")]
 			public long AccessPassword {
 				get { return _members.InstanceFields.GetInt64Value ("accessPassword.J", this); }
 				set { _members.InstanceFields.SetValue ("accessPassword.J", this, value); }
 			}
 
-			[Android.Runtime.Register ("csi")]
+			[global::Android.Runtime.Register ("csi")]
 			public short Csi {
 				get { return _members.InstanceFields.GetInt16Value ("csi.S", this); }
 				set { _members.InstanceFields.SetValue ("csi.S", this, value); }
 			}
 
-			[Android.Runtime.Register ("expRepLen")]
+			[global::Android.Runtime.Register ("expRepLen")]
 			public int ExpRepLen {
 				get { return _members.InstanceFields.GetInt32Value ("expRepLen.I", this); }
 				set { _members.InstanceFields.SetValue ("expRepLen.I", this, value); }
 			}
 
-			[Android.Runtime.Register ("incRepLen")]
+			[global::Android.Runtime.Register ("incRepLen")]
 			public short IncRepLen {
 				get { return _members.InstanceFields.GetInt16Value ("incRepLen.S", this); }
 				set { _members.InstanceFields.SetValue ("incRepLen.S", this, value); }
 			}
 
-			[Android.Runtime.Register ("len")]
+			[global::Android.Runtime.Register ("len")]
 			public int Len {
 				get { return _members.InstanceFields.GetInt32Value ("len.I", this); }
 				set { _members.InstanceFields.SetValue ("len.I", this, value); }
 			}
 
-			[Android.Runtime.Register ("msg")]
+			[global::Android.Runtime.Register ("msg")]
 			public System.Collections.Generic.IList<short>? Msg {
 				// A null Java array gives back null. Otherwise the wrapper takes ownership of the
 				// local reference returned by the field read.
@@ -454,7 +454,7 @@ namespace Com.Brinotia.Rfidsdk
 				}
 			}
 
-			[Android.Runtime.Register ("pCallback")]
+			[global::Android.Runtime.Register ("pCallback")]
 			public global::Com.Brinotia.Rfidsdk.RfidUtils.RfidPacketCallback? PCallback {
 				// A null field gives back null. A non-null one resolves to the existing managed
 				// peer, or to a new wrapper if there is none.
@@ -472,7 +472,7 @@ namespace Com.Brinotia.Rfidsdk
 				}
 			}
 
-			[Android.Runtime.Register ("senRep")]
+			[global::Android.Runtime.Register ("senRep")]
 			public short SenRep {
 				get { return _members.InstanceFields.GetInt16Value ("senRep.S", this); }
 				set { _members.InstanceFields.SetValue ("senRep.S", this, value); }

@@ -17,7 +17,7 @@ namespace Com.Brinotia.Stuhfl
 			get {
 				// The field read yields a local reference. TransferLocalRef lets GetString free it
 				// after copying the text.
-				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("time.Ljava/lang/String;", this).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("time.Ljava/lang/String;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// The Java field does not take over this local reference, so the finally deletes

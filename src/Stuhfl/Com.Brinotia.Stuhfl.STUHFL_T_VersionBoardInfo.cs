@@ -16,7 +16,7 @@ namespace Com.Brinotia.Stuhfl
 			get {
 				// The field read returns a local reference that GetString frees after copying. A
 				// null Java field reads as null.
-				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("fw.Ljava/lang/String;", this).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("fw.Ljava/lang/String;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// The field does not take over NewString's local reference, so the finally deletes
@@ -35,7 +35,7 @@ namespace Com.Brinotia.Stuhfl
 			get {
 				// Each get copies a fresh string across JNI, so read it once into a local when it
 				// is needed more than once.
-				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("hw.Ljava/lang/String;", this).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("hw.Ljava/lang/String;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var native__hw = global::Android.Runtime.JNIEnv.NewString (value);
@@ -49,7 +49,7 @@ namespace Com.Brinotia.Stuhfl
 		[global::Android.Runtime.RegisterAttribute ("sw")]
 		public string Sw {
 			get {
-				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("sw.Ljava/lang/String;", this).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("sw.Ljava/lang/String;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var native__sw = global::Android.Runtime.JNIEnv.NewString (value);

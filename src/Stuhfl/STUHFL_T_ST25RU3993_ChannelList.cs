@@ -494,7 +494,7 @@ namespace Com.Brinotia.Stuhfl
                 // The field receives whatever Java list this conversion produces for value. Later
                 // changes to the managed value are reflected only if that Java list is the same
                 // object.
-                IntPtr native_value = Android.Runtime.JavaList.ToLocalJniHandle(value);
+                IntPtr native_value = global::Android.Runtime.JavaList.ToLocalJniHandle(value);
                 try
                 {
                     _members.InstanceFields.SetValue(__id, this, new JniObjectReference(native_value));

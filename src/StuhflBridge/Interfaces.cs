@@ -226,7 +226,7 @@ namespace Com.Brinotia.StuhflBridge
             // Copy back so bytes the managed Read wrote into the buffer show up in the caller's
             // Java array; without it a Java caller sees no data.
             if (p0 != null)
-                Android.Runtime.JNIEnv.CopyArray(p0, native_p0);
+                global::Android.Runtime.JNIEnv.CopyArray(p0, native_p0);
             return __ret;
         }
 #pragma warning restore 0169
@@ -278,7 +278,7 @@ namespace Com.Brinotia.StuhflBridge
             byte[]? p0 = (byte[]?)global::Android.Runtime.JNIEnv.GetArray(native_p0, JniHandleOwnership.DoNotTransfer, typeof(byte));
             int __ret = __this.Write(p0!, p1);
             if (p0 != null)
-                Android.Runtime.JNIEnv.CopyArray(p0, native_p0);
+                global::Android.Runtime.JNIEnv.CopyArray(p0, native_p0);
             return __ret;
         }
 #pragma warning restore 0169

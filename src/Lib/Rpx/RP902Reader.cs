@@ -127,7 +127,7 @@ namespace Com.Brinotia.Lib.Rpx
             return __this.InitReader();
         }
 
-        [Android.Runtime.Register("initReader", "()Z", "GetInitReaderHandler")]
+        [global::Android.Runtime.Register("initReader", "()Z", "GetInitReaderHandler")]
         public override unsafe bool InitReader()
         {
             const string __id = "initReader.()Z";
@@ -154,7 +154,7 @@ namespace Com.Brinotia.Lib.Rpx
             __this.OnActionChanged(resultCode, actionType, @params);
         }
 
-        [Android.Runtime.Register("onActionChanged", "(Lcom/brinotia/lib/types/ResultCode;Lcom/brinotia/lib/types/ActionType;Ljava/lang/Object;)V", "GetOnActionChanged_Lcom_brinotia_lib_types_ResultCode_Lcom_brinotia_lib_types_ActionType_Ljava_lang_Object_Handler")]
+        [global::Android.Runtime.Register("onActionChanged", "(Lcom/brinotia/lib/types/ResultCode;Lcom/brinotia/lib/types/ActionType;Ljava/lang/Object;)V", "GetOnActionChanged_Lcom_brinotia_lib_types_ResultCode_Lcom_brinotia_lib_types_ActionType_Ljava_lang_Object_Handler")]
         public virtual unsafe void OnActionChanged(Com.Brinotia.Lib.Types.ResultCode resultCode, Com.Brinotia.Lib.Types.ActionType actionType, Java.Lang.Object @params)
         {
             const string __id = "onActionChanged.(Lcom/brinotia/lib/types/ResultCode;Lcom/brinotia/lib/types/ActionType;Ljava/lang/Object;)V";
@@ -192,7 +192,7 @@ namespace Com.Brinotia.Lib.Rpx
             __this.OnBatteryState(batteryState, @params);
         }
 
-        [Android.Runtime.Register("onBatteryState", "(ILjava/lang/Object;)V", "GetOnBatteryState_ILjava_lang_Object_Handler")]
+        [global::Android.Runtime.Register("onBatteryState", "(ILjava/lang/Object;)V", "GetOnBatteryState_ILjava_lang_Object_Handler")]
         public virtual unsafe void OnBatteryState(int batteryState, Java.Lang.Object @params)
         {
             const string __id = "onBatteryState.(ILjava/lang/Object;)V";
@@ -225,7 +225,7 @@ namespace Com.Brinotia.Lib.Rpx
             __this.OnEngineReadyEvent(state, @params);
         }
 
-        [Android.Runtime.Register("onEngineReadyEvent", "(ZLjava/lang/Object;)V", "GetOnEngineReadyEvent_ZLjava_lang_Object_Handler")]
+        [global::Android.Runtime.Register("onEngineReadyEvent", "(ZLjava/lang/Object;)V", "GetOnEngineReadyEvent_ZLjava_lang_Object_Handler")]
         public virtual unsafe void OnEngineReadyEvent(bool state, Java.Lang.Object @params)
         {
             const string __id = "onEngineReadyEvent.(ZLjava/lang/Object;)V";
@@ -257,7 +257,7 @@ namespace Com.Brinotia.Lib.Rpx
             __this.OnEvent(protocolEventId, data);
         }
 
-        [Android.Runtime.Register("onEvent", "(Lcom/brinotia/lib/protocol/types/ProtocolEventId;Ljava/lang/Object;)V", "GetOnEvent_Lcom_brinotia_lib_protocol_types_ProtocolEventId_Ljava_lang_Object_Handler")]
+        [global::Android.Runtime.Register("onEvent", "(Lcom/brinotia/lib/protocol/types/ProtocolEventId;Ljava/lang/Object;)V", "GetOnEvent_Lcom_brinotia_lib_protocol_types_ProtocolEventId_Ljava_lang_Object_Handler")]
         public virtual unsafe void OnEvent(Com.Brinotia.Lib.Protocol.Types.ProtocolEventId protocolEventId, Java.Lang.Object data)
         {
             const string __id = "onEvent.(Lcom/brinotia/lib/protocol/types/ProtocolEventId;Ljava/lang/Object;)V";
@@ -290,7 +290,7 @@ namespace Com.Brinotia.Lib.Rpx
             __this.OnFirmwareUpdate(state, percentage, @params);
         }
 
-        [Android.Runtime.Register("onFirmwareUpdate", "(Lcom/brinotia/lib/types/FirmwareUpdateState;ILjava/lang/Object;)V", "GetOnFirmwareUpdate_Lcom_brinotia_lib_types_FirmwareUpdateState_ILjava_lang_Object_Handler")]
+        [global::Android.Runtime.Register("onFirmwareUpdate", "(Lcom/brinotia/lib/types/FirmwareUpdateState;ILjava/lang/Object;)V", "GetOnFirmwareUpdate_Lcom_brinotia_lib_types_FirmwareUpdateState_ILjava_lang_Object_Handler")]
         public virtual unsafe void OnFirmwareUpdate(Com.Brinotia.Lib.Types.FirmwareUpdateState state, int percentage, Java.Lang.Object @params)
         {
             const string __id = "onFirmwareUpdate.(Lcom/brinotia/lib/types/FirmwareUpdateState;ILjava/lang/Object;)V";
@@ -325,7 +325,7 @@ namespace Com.Brinotia.Lib.Rpx
             __this.OnKeyEvent(keyType, keyState, @params);
         }
 
-        [Android.Runtime.Register("onKeyEvent", "(Lcom/brinotia/lib/reader/types/KeyType;Lcom/brinotia/lib/reader/types/KeyState;Ljava/lang/Object;)V", "GetOnKeyEvent_Lcom_brinotia_lib_reader_types_KeyType_Lcom_brinotia_lib_reader_types_KeyState_Ljava_lang_Object_Handler")]
+        [global::Android.Runtime.Register("onKeyEvent", "(Lcom/brinotia/lib/reader/types/KeyType;Lcom/brinotia/lib/reader/types/KeyState;Ljava/lang/Object;)V", "GetOnKeyEvent_Lcom_brinotia_lib_reader_types_KeyType_Lcom_brinotia_lib_reader_types_KeyState_Ljava_lang_Object_Handler")]
         public virtual unsafe void OnKeyEvent(Com.Brinotia.Lib.Reader.Types.KeyType keyType, Com.Brinotia.Lib.Reader.Types.KeyState keyState, Java.Lang.Object @params)
         {
             const string __id = "onKeyEvent.(Lcom/brinotia/lib/reader/types/KeyType;Lcom/brinotia/lib/reader/types/KeyState;Ljava/lang/Object;)V";
@@ -360,7 +360,7 @@ namespace Com.Brinotia.Lib.Rpx
             __this.OnNotificationState(state, @params);
         }
 
-        [Android.Runtime.Register("onNotificationState", "(Lcom/brinotia/lib/reader/types/NotificationState;Ljava/lang/Object;)V", "GetOnNotificationState_Lcom_brinotia_lib_reader_types_NotificationState_Ljava_lang_Object_Handler")]
+        [global::Android.Runtime.Register("onNotificationState", "(Lcom/brinotia/lib/reader/types/NotificationState;Ljava/lang/Object;)V", "GetOnNotificationState_Lcom_brinotia_lib_reader_types_NotificationState_Ljava_lang_Object_Handler")]
         public virtual unsafe void OnNotificationState(Com.Brinotia.Lib.Reader.Types.NotificationState state, Java.Lang.Object @params)
         {
             const string __id = "onNotificationState.(Lcom/brinotia/lib/reader/types/NotificationState;Ljava/lang/Object;)V";
@@ -397,7 +397,7 @@ namespace Com.Brinotia.Lib.Rpx
         /// This method overrides the BaseReader version, unlike the other callbacks, which are
         /// declared virtual here. The Java signature must stay the same as in the base class.
         /// </summary>
-        [Android.Runtime.Register("onStateChanged", "(Lcom/brinotia/lib/transport/types/ConnectState;Ljava/lang/Object;)V", "GetOnStateChanged_Lcom_brinotia_lib_transport_types_ConnectState_Ljava_lang_Object_Handler")]
+        [global::Android.Runtime.Register("onStateChanged", "(Lcom/brinotia/lib/transport/types/ConnectState;Ljava/lang/Object;)V", "GetOnStateChanged_Lcom_brinotia_lib_transport_types_ConnectState_Ljava_lang_Object_Handler")]
         public override unsafe void OnStateChanged(Com.Brinotia.Lib.Transport.Types.ConnectState state, Java.Lang.Object @params)
         {
             const string __id = "onStateChanged.(Lcom/brinotia/lib/transport/types/ConnectState;Ljava/lang/Object;)V";
@@ -433,7 +433,7 @@ namespace Com.Brinotia.Lib.Rpx
             __this.OnTemperatureState(temperature, @params);
         }
 
-        [Android.Runtime.Register("onTemperatureState", "(DLjava/lang/Object;)V", "GetOnTemperatureState_DLjava_lang_Object_Handler")]
+        [global::Android.Runtime.Register("onTemperatureState", "(DLjava/lang/Object;)V", "GetOnTemperatureState_DLjava_lang_Object_Handler")]
         public virtual unsafe void OnTemperatureState(double temperature, Java.Lang.Object @params)
         {
             const string __id = "onTemperatureState.(DLjava/lang/Object;)V";
@@ -475,7 +475,7 @@ namespace Com.Brinotia.Lib.Rpx
             return __ret;
         }
 
-        [Android.Runtime.Register("read", "([BI)I", "GetRead_arrayBIHandler")]
+        [global::Android.Runtime.Register("read", "([BI)I", "GetRead_arrayBIHandler")]
         public virtual unsafe int Read(byte[] buff, int length)
         {
             const string __id = "read.([BI)I";
@@ -522,7 +522,7 @@ namespace Com.Brinotia.Lib.Rpx
             __this.SetSoftWareScan(softwareScan);
         }
 
-        [Android.Runtime.Register("setSoftWareScan", "(Z)V", "GetSetSoftWareScan_ZHandler")]
+        [global::Android.Runtime.Register("setSoftWareScan", "(Z)V", "GetSetSoftWareScan_ZHandler")]
         public virtual unsafe void SetSoftWareScan(bool softwareScan)
         {
             const string __id = "setSoftWareScan.(Z)V";
@@ -553,7 +553,7 @@ namespace Com.Brinotia.Lib.Rpx
             return __ret;
         }
 
-        [Android.Runtime.Register("write", "([BI)I", "GetWrite_arrayBIHandler")]
+        [global::Android.Runtime.Register("write", "([BI)I", "GetWrite_arrayBIHandler")]
         public virtual unsafe int Write(byte[] buff, int length)
         {
             const string __id = "write.([BI)I";

@@ -19,21 +19,21 @@ public sealed class ChargingStatus : Java.Lang.Enum
 			// Each read fetches the Java static field again and wraps the local reference.
 			// TransferLocalRef hands that reference to the wrapper, so it must not be deleted
 			// here.
-			return global::Java.Lang.Object.GetObject<ChargingStatus> (_members.StaticFields.GetObjectValue ("charging.Lcom/brinotia/lib/types/ChargingStatus;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
+			return global::Java.Lang.Object.GetObject<ChargingStatus> (_members.StaticFields.GetObjectValue ("charging.Lcom/brinotia/lib/types/ChargingStatus;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
 		}
 	}
 
 	[Register("chargingError")]
 	public static ChargingStatus ChargingError {
 		get {
-			return global::Java.Lang.Object.GetObject<ChargingStatus> (_members.StaticFields.GetObjectValue ("chargingError.Lcom/brinotia/lib/types/ChargingStatus;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
+			return global::Java.Lang.Object.GetObject<ChargingStatus> (_members.StaticFields.GetObjectValue ("chargingError.Lcom/brinotia/lib/types/ChargingStatus;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
 		}
 	}
 
 	[Register("discharging")]
 	public static ChargingStatus Discharging {
 		get {
-			return global::Java.Lang.Object.GetObject<ChargingStatus> (_members.StaticFields.GetObjectValue ("discharging.Lcom/brinotia/lib/types/ChargingStatus;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
+			return global::Java.Lang.Object.GetObject<ChargingStatus> (_members.StaticFields.GetObjectValue ("discharging.Lcom/brinotia/lib/types/ChargingStatus;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
 		}
 	}
 
@@ -61,7 +61,7 @@ public sealed class ChargingStatus : Java.Lang.Enum
 	{
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (value);
-		return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.ChargingStatus> (_members.StaticMethods.InvokeObjectMethod ("fromValue.(I)Lcom/brinotia/lib/types/ChargingStatus;", __args).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.ChargingStatus> (_members.StaticMethods.InvokeObjectMethod ("fromValue.(I)Lcom/brinotia/lib/types/ChargingStatus;", __args).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("valueOf", "(Ljava/lang/String;)Lcom/brinotia/lib/types/ChargingStatus;", "")]
@@ -92,7 +92,7 @@ public sealed class ChargingStatus : Java.Lang.Enum
 	/// Caches the JNI class and member lookups. Every field, method and property in this class goes
 	/// through it.
 	/// </summary>
-	static readonly Android.Runtime.XAPeerMembers _members = new XAPeerMembers ("com/brinotia/lib/types/ChargingStatus", typeof (ChargingStatus));
+	static readonly global::Android.Runtime.XAPeerMembers _members = new XAPeerMembers ("com/brinotia/lib/types/ChargingStatus", typeof (ChargingStatus));
 
 	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	[EditorBrowsable (EditorBrowsableState.Never)]

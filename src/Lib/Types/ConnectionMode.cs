@@ -19,49 +19,49 @@ public sealed class ConnectionMode : Java.Lang.Enum
 			// Each property read is a JNI static-field lookup, and TransferLocalRef gives
 			// ownership of the local reference to the wrapper. Copy a constant into a local before
 			// using it in a loop to avoid repeated lookups.
-			return global::Java.Lang.Object.GetObject<ConnectionMode> (_members.StaticFields.GetObjectValue ("bleHID.Lcom/brinotia/lib/types/ConnectionMode;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
+			return global::Java.Lang.Object.GetObject<ConnectionMode> (_members.StaticFields.GetObjectValue ("bleHID.Lcom/brinotia/lib/types/ConnectionMode;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
 		}
 	}
 
 	[Register("bleSPP")]
 	public static ConnectionMode BleSPP {
 		get {
-			return global::Java.Lang.Object.GetObject<ConnectionMode> (_members.StaticFields.GetObjectValue ("bleSPP.Lcom/brinotia/lib/types/ConnectionMode;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
+			return global::Java.Lang.Object.GetObject<ConnectionMode> (_members.StaticFields.GetObjectValue ("bleSPP.Lcom/brinotia/lib/types/ConnectionMode;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
 		}
 	}
 
 	[Register("btHID")]
 	public static ConnectionMode BtHID {
 		get {
-			return global::Java.Lang.Object.GetObject<ConnectionMode> (_members.StaticFields.GetObjectValue ("btHID.Lcom/brinotia/lib/types/ConnectionMode;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
+			return global::Java.Lang.Object.GetObject<ConnectionMode> (_members.StaticFields.GetObjectValue ("btHID.Lcom/brinotia/lib/types/ConnectionMode;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
 		}
 	}
 
 	[Register("btSPP")]
 	public static ConnectionMode BtSPP {
 		get {
-			return global::Java.Lang.Object.GetObject<ConnectionMode> (_members.StaticFields.GetObjectValue ("btSPP.Lcom/brinotia/lib/types/ConnectionMode;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
+			return global::Java.Lang.Object.GetObject<ConnectionMode> (_members.StaticFields.GetObjectValue ("btSPP.Lcom/brinotia/lib/types/ConnectionMode;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
 		}
 	}
 
 	[Register("buffer")]
 	public static ConnectionMode Buffer {
 		get {
-			return global::Java.Lang.Object.GetObject<ConnectionMode> (_members.StaticFields.GetObjectValue ("buffer.Lcom/brinotia/lib/types/ConnectionMode;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
+			return global::Java.Lang.Object.GetObject<ConnectionMode> (_members.StaticFields.GetObjectValue ("buffer.Lcom/brinotia/lib/types/ConnectionMode;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
 		}
 	}
 
 	[Register("usbHID")]
 	public static ConnectionMode UsbHID {
 		get {
-			return global::Java.Lang.Object.GetObject<ConnectionMode> (_members.StaticFields.GetObjectValue ("usbHID.Lcom/brinotia/lib/types/ConnectionMode;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
+			return global::Java.Lang.Object.GetObject<ConnectionMode> (_members.StaticFields.GetObjectValue ("usbHID.Lcom/brinotia/lib/types/ConnectionMode;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
 		}
 	}
 
 	[Register("usbSPP")]
 	public static ConnectionMode UsbSPP {
 		get {
-			return global::Java.Lang.Object.GetObject<ConnectionMode> (_members.StaticFields.GetObjectValue ("usbSPP.Lcom/brinotia/lib/types/ConnectionMode;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
+			return global::Java.Lang.Object.GetObject<ConnectionMode> (_members.StaticFields.GetObjectValue ("usbSPP.Lcom/brinotia/lib/types/ConnectionMode;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
 		}
 	}
 
@@ -87,7 +87,7 @@ public sealed class ConnectionMode : Java.Lang.Enum
 	{
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (value);
-		return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.ConnectionMode> (_members.StaticMethods.InvokeObjectMethod ("fromValue.(I)Lcom/brinotia/lib/types/ConnectionMode;", __args).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.ConnectionMode> (_members.StaticMethods.InvokeObjectMethod ("fromValue.(I)Lcom/brinotia/lib/types/ConnectionMode;", __args).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("valueOf", "(Ljava/lang/String;)Lcom/brinotia/lib/types/ConnectionMode;", "")]
@@ -118,7 +118,7 @@ public sealed class ConnectionMode : Java.Lang.Enum
 	/// <summary>
 	/// Shared JNI member cache for all members of this type.
 	/// </summary>
-	static readonly Android.Runtime.XAPeerMembers _members = new XAPeerMembers ("com/brinotia/lib/types/ConnectionMode", typeof (ConnectionMode));
+	static readonly global::Android.Runtime.XAPeerMembers _members = new XAPeerMembers ("com/brinotia/lib/types/ConnectionMode", typeof (ConnectionMode));
 
 	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	[EditorBrowsable (EditorBrowsableState.Never)]

@@ -18,28 +18,28 @@ public sealed class DataCollectionMode : Java.Lang.Enum
 		get {
 			// TransferLocalRef lets the wrapper own the local reference that GetObjectValue
 			// returns.
-			return global::Java.Lang.Object.GetObject<DataCollectionMode> (_members.StaticFields.GetObjectValue ("auto.Lcom/brinotia/lib/types/DataCollectionMode;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
+			return global::Java.Lang.Object.GetObject<DataCollectionMode> (_members.StaticFields.GetObjectValue ("auto.Lcom/brinotia/lib/types/DataCollectionMode;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
 		}
 	}
 
 	[Register("batch")]
 	public static DataCollectionMode Batch {
 		get {
-			return global::Java.Lang.Object.GetObject<DataCollectionMode> (_members.StaticFields.GetObjectValue ("batch.Lcom/brinotia/lib/types/DataCollectionMode;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
+			return global::Java.Lang.Object.GetObject<DataCollectionMode> (_members.StaticFields.GetObjectValue ("batch.Lcom/brinotia/lib/types/DataCollectionMode;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
 		}
 	}
 
 	[Register("semiAuto")]
 	public static DataCollectionMode SemiAuto {
 		get {
-			return global::Java.Lang.Object.GetObject<DataCollectionMode> (_members.StaticFields.GetObjectValue ("semiAuto.Lcom/brinotia/lib/types/DataCollectionMode;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
+			return global::Java.Lang.Object.GetObject<DataCollectionMode> (_members.StaticFields.GetObjectValue ("semiAuto.Lcom/brinotia/lib/types/DataCollectionMode;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
 		}
 	}
 
 	[Register("wedge")]
 	public static DataCollectionMode Wedge {
 		get {
-			return global::Java.Lang.Object.GetObject<DataCollectionMode> (_members.StaticFields.GetObjectValue ("wedge.Lcom/brinotia/lib/types/DataCollectionMode;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
+			return global::Java.Lang.Object.GetObject<DataCollectionMode> (_members.StaticFields.GetObjectValue ("wedge.Lcom/brinotia/lib/types/DataCollectionMode;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
 		}
 	}
 
@@ -70,7 +70,7 @@ public sealed class DataCollectionMode : Java.Lang.Enum
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (value);
 		// The result is nullable because Java fromValue may return null.
-		return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.DataCollectionMode> (_members.StaticMethods.InvokeObjectMethod ("fromValue.(I)Lcom/brinotia/lib/types/DataCollectionMode;", __args).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.DataCollectionMode> (_members.StaticMethods.InvokeObjectMethod ("fromValue.(I)Lcom/brinotia/lib/types/DataCollectionMode;", __args).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("names", "()[Ljava/lang/String;", "")]
@@ -106,7 +106,7 @@ public sealed class DataCollectionMode : Java.Lang.Enum
 	/// <summary>
 	/// Cached JNI class and member lookups for this type.
 	/// </summary>
-	static readonly Android.Runtime.XAPeerMembers _members = new XAPeerMembers ("com/brinotia/lib/types/DataCollectionMode", typeof (DataCollectionMode));
+	static readonly global::Android.Runtime.XAPeerMembers _members = new XAPeerMembers ("com/brinotia/lib/types/DataCollectionMode", typeof (DataCollectionMode));
 
 	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	[EditorBrowsable (EditorBrowsableState.Never)]

@@ -18,14 +18,14 @@ public sealed class DataFormat : Java.Lang.Enum, IEnumType
 		get {
 			// Java field names here are upper case ("ASCII", "HEX"), so the JNI lookup uses those
 			// names and not the C# property names.
-			return global::Java.Lang.Object.GetObject<DataFormat> (_members.StaticFields.GetObjectValue ("ASCII.Lcom/brinotia/lib/types/DataFormat;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
+			return global::Java.Lang.Object.GetObject<DataFormat> (_members.StaticFields.GetObjectValue ("ASCII.Lcom/brinotia/lib/types/DataFormat;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
 		}
 	}
 
 	[Register("HEX")]
 	public static DataFormat Hex {
 		get {
-			return global::Java.Lang.Object.GetObject<DataFormat> (_members.StaticFields.GetObjectValue ("HEX.Lcom/brinotia/lib/types/DataFormat;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
+			return global::Java.Lang.Object.GetObject<DataFormat> (_members.StaticFields.GetObjectValue ("HEX.Lcom/brinotia/lib/types/DataFormat;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
 		}
 	}
 
@@ -59,7 +59,7 @@ public sealed class DataFormat : Java.Lang.Enum, IEnumType
 	{
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (code);
-		return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.DataFormat> (_members.StaticMethods.InvokeObjectMethod ("valueOf.(I)Lcom/brinotia/lib/types/DataFormat;", __args).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.DataFormat> (_members.StaticMethods.InvokeObjectMethod ("valueOf.(I)Lcom/brinotia/lib/types/DataFormat;", __args).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("valueOf", "(Ljava/lang/String;)Lcom/brinotia/lib/types/DataFormat;", "")]
@@ -107,7 +107,7 @@ public sealed class DataFormat : Java.Lang.Enum, IEnumType
 	/// <summary>
 	/// JNI member cache used by every member of DataFormat.
 	/// </summary>
-	static readonly Android.Runtime.XAPeerMembers _members = new XAPeerMembers ("com/brinotia/lib/types/DataFormat", typeof (DataFormat));
+	static readonly global::Android.Runtime.XAPeerMembers _members = new XAPeerMembers ("com/brinotia/lib/types/DataFormat", typeof (DataFormat));
 
 	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	[EditorBrowsable (EditorBrowsableState.Never)]

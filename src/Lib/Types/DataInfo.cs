@@ -18,14 +18,14 @@ public sealed class DataInfo : Java.Lang.Enum, IEnumType
 		get {
 			// Each read looks up the Java static field through JNI. The wrapper takes ownership of
 			// the local reference.
-			return global::Java.Lang.Object.GetObject<DataInfo> (_members.StaticFields.GetObjectValue ("EPC.Lcom/brinotia/lib/types/DataInfo;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
+			return global::Java.Lang.Object.GetObject<DataInfo> (_members.StaticFields.GetObjectValue ("EPC.Lcom/brinotia/lib/types/DataInfo;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
 		}
 	}
 
 	[Register("TID")]
 	public static DataInfo Tid {
 		get {
-			return global::Java.Lang.Object.GetObject<DataInfo> (_members.StaticFields.GetObjectValue ("TID.Lcom/brinotia/lib/types/DataInfo;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
+			return global::Java.Lang.Object.GetObject<DataInfo> (_members.StaticFields.GetObjectValue ("TID.Lcom/brinotia/lib/types/DataInfo;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
 		}
 	}
 
@@ -34,7 +34,7 @@ public sealed class DataInfo : Java.Lang.Enum, IEnumType
 		get {
 			// The Java field is named "User" in mixed case, unlike "EPC" and "TID", so the lookup
 			// string must keep that spelling.
-			return global::Java.Lang.Object.GetObject<DataInfo> (_members.StaticFields.GetObjectValue ("User.Lcom/brinotia/lib/types/DataInfo;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
+			return global::Java.Lang.Object.GetObject<DataInfo> (_members.StaticFields.GetObjectValue ("User.Lcom/brinotia/lib/types/DataInfo;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef) !;
 		}
 	}
 
@@ -67,7 +67,7 @@ public sealed class DataInfo : Java.Lang.Enum, IEnumType
 	{
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (code);
-		return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.DataInfo> (_members.StaticMethods.InvokeObjectMethod ("valueOf.(I)Lcom/brinotia/lib/types/DataInfo;", __args).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.DataInfo> (_members.StaticMethods.InvokeObjectMethod ("valueOf.(I)Lcom/brinotia/lib/types/DataInfo;", __args).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("valueOf", "(Ljava/lang/String;)Lcom/brinotia/lib/types/DataInfo;", "")]
@@ -114,7 +114,7 @@ public sealed class DataInfo : Java.Lang.Enum, IEnumType
 	/// <summary>
 	/// JNI member cache for DataInfo.
 	/// </summary>
-	static readonly Android.Runtime.XAPeerMembers _members = new XAPeerMembers ("com/brinotia/lib/types/DataInfo", typeof (DataInfo));
+	static readonly global::Android.Runtime.XAPeerMembers _members = new XAPeerMembers ("com/brinotia/lib/types/DataInfo", typeof (DataInfo));
 
 	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	[EditorBrowsable (EditorBrowsableState.Never)]

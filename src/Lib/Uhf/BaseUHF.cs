@@ -395,7 +395,7 @@ namespace Com.Brinotia.Lib.Uhf {
 				// GetObjectValue returns a new local reference to the field's string.
 				// TransferLocalRef lets GetString delete that reference after copying the
 				// characters, so reading TAG repeatedly does not pile up local references.
-				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("TAG.Ljava/lang/String;", this).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("TAG.Ljava/lang/String;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// NewString creates a local reference. The Java field keeps its own reference once

@@ -117,7 +117,7 @@ namespace Com.Brinotia.Lib.Protocol.Unirfidcmd
         {
         }
 
-        [Android.Runtime.Register(".ctor", "(Lcom/brinotia/lib/protocol/unirfidcmd/types/UniRfidCmdId;)V", "")]
+        [global::Android.Runtime.Register(".ctor", "(Lcom/brinotia/lib/protocol/unirfidcmd/types/UniRfidCmdId;)V", "")]
         public unsafe UniRfidPacket(global::Com.Brinotia.Lib.Protocol.Unirfidcmd.Types.UniRfidCmdId id) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle means the Java side already built this object and activated the

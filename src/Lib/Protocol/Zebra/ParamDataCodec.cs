@@ -100,7 +100,7 @@ namespace Com.Brinotia.Lib.Protocol.Zebra {
 				// managed side.
 				__args [0] = new JniArgumentValue (paramData is null ? IntPtr.Zero : ((global::Java.Lang.Object) paramData).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return (byte[]) Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte))!;
+				return (byte[]) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte))!;
 			} finally {
 				// Keeps the argument's peer alive so its Java handle stays valid for the whole
 				// call.

@@ -177,7 +177,7 @@ namespace Com.Brinotia.Lib.Protocol.Zebra {
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 			// The Java array is copied into a new managed byte array and its local reference is
 			// released by the transfer flag.
-			return (byte[]) Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte))!;
+			return (byte[]) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte))!;
 		}
 
 		static Delegate? cb_get_Get_Lcom_brinotia_lib_protocol_zebra_types_ZebraParamID__Lcom_brinotia_lib_protocol_zebra_ParamData_;

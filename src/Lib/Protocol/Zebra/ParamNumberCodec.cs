@@ -148,7 +148,7 @@ namespace Com.Brinotia.Lib.Protocol.Zebra {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (number);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return (byte[]) Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte))!;
+			return (byte[]) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte))!;
 		}
 
 		/// <summary>
@@ -166,7 +166,7 @@ namespace Com.Brinotia.Lib.Protocol.Zebra {
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				// The returned Java array is copied into managed memory and its local reference
 				// released.
-				return (byte[]) Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte))!;
+				return (byte[]) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte))!;
 			} finally {
 				if (numbers != null) {
 					JNIEnv.CopyArray (native_numbers, numbers);

@@ -117,7 +117,7 @@ namespace Com.Brinotia.Lib.Rgx.Protocol {
 			// Callbacks from Java get a managed copy of the Java array. After the managed override
 			// runs, that copy is written back into the Java array so changes made in C# reach the
 			// Java caller. A null array gives a null data and skips the copy-back.
-			byte[]? data = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_data, Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
+			byte[]? data = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_data, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
 			global::Com.Brinotia.Lib.Types.ResultCode __ret = __this.Post (data);
 			if (data is not null)
 				global::Android.Runtime.JNIEnv.CopyArray (data, native_data);
@@ -196,7 +196,7 @@ namespace Com.Brinotia.Lib.Rgx.Protocol {
 		static int n_Read_arrayBI (IntPtr jnienv, IntPtr native__this, IntPtr native_data, int length)
 		{
 			global::Com.Brinotia.Lib.Rgx.Protocol.ProtocolRG768 __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Rgx.Protocol.ProtocolRG768> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			byte[]? data = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_data, Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
+			byte[]? data = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_data, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
 			int __ret = __this.Read (data, length);
 			if (data is not null)
 				global::Android.Runtime.JNIEnv.CopyArray (data, native_data);
@@ -239,7 +239,7 @@ namespace Com.Brinotia.Lib.Rgx.Protocol {
 		static IntPtr n_Send_arrayBI (IntPtr jnienv, IntPtr native__this, IntPtr native_data, int timeout)
 		{
 			global::Com.Brinotia.Lib.Rgx.Protocol.ProtocolRG768 __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Rgx.Protocol.ProtocolRG768> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			byte[]? data = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_data, Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
+			byte[]? data = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_data, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
 			global::Com.Brinotia.Lib.Protocol.Response __ret = __this.Send (data, timeout);
 			if (data is not null)
 				global::Android.Runtime.JNIEnv.CopyArray (data, native_data);
@@ -358,7 +358,7 @@ namespace Com.Brinotia.Lib.Rgx.Protocol {
 		static int n_Write_arrayBI (IntPtr jnienv, IntPtr native__this, IntPtr native_data, int length)
 		{
 			global::Com.Brinotia.Lib.Rgx.Protocol.ProtocolRG768 __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Rgx.Protocol.ProtocolRG768> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			byte[]? data = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_data, Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
+			byte[]? data = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_data, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
 			int __ret = __this.Write (data, length);
 			if (data is not null)
 				global::Android.Runtime.JNIEnv.CopyArray (data, native_data);

@@ -193,7 +193,7 @@ namespace Com.Brinotia.Lib.Uhf.Module
         /// <summary>
         /// This property is read-only, so Java gets only a getter handler for it.
         /// </summary>
-        public abstract Android.Util.Pair PowerGainRange {
+        public abstract global::Android.Util.Pair PowerGainRange {
             [Register("getPowerGainRange", "()Landroid/util/Pair;", "GetGetPowerGainRangeHandler")] get;
         }
         public abstract PowerMode PowerMode {
@@ -461,14 +461,14 @@ namespace Com.Brinotia.Lib.Uhf.Module
         }
 
         [Register("getMask6cPattern", "(I)Landroid/util/Pair;", "GetGetMask6cPattern_IHandler")]
-        public virtual unsafe Android.Util.Pair GetMask6cPattern(int index)
+        public virtual unsafe global::Android.Util.Pair GetMask6cPattern(int index)
         {
             var __args = stackalloc JniArgumentValue[1];
             __args[0] = new JniArgumentValue(index);
             const string __id = "getMask6cPattern.(I)Landroid/util/Pair;";
             // The pattern is returned as an Android Pair. The meaning of its two parts comes from
             // the Java side.
-            return GetObject<Android.Util.Pair>(_members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+            return GetObject<global::Android.Util.Pair>(_members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         [Register("getMask6cTarget", "(I)Lcom/brinotia/lib/uhf/types/Mask6cTarget;", "GetGetMask6cTarget_IHandler")]

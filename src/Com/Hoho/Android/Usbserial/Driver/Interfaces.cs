@@ -52,7 +52,7 @@ namespace Com.Hoho.Android.Usbserial.Driver
 namespace Com.Brinotia.Lib.Device
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.brinotia.lib.device']/interface[@name='IDeviceEventListener']"
-	[Android.Runtime.Register ("com/brinotia/lib/device/IDeviceEventListener", "", "Com.Brinotia.Lib.Device.IDeviceEventListenerInvoker")]
+	[global::Android.Runtime.Register ("com/brinotia/lib/device/IDeviceEventListener", "", "Com.Brinotia.Lib.Device.IDeviceEventListenerInvoker")]
 	public interface IDeviceEventListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.device']/interface[@name='IDeviceEventListener']/method[@name='onActionChanged' and count(parameter)=3 and parameter[1][@type='com.brinotia.lib.types.ResultCode'] and parameter[2][@type='com.brinotia.lib.types.ActionType'] and parameter[3][@type='java.lang.Object']]"
@@ -92,7 +92,7 @@ namespace Com.Brinotia.Lib.Device
 		void OnTemperatureState (double p0, global::Java.Lang.Object p1);
 	}
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.brinotia.lib.device']/interface[@name='IReader']"
-	[Android.Runtime.Register ("com/brinotia/lib/device/IReader", "", "Com.Brinotia.Lib.Device.IReaderInvoker")]
+	[global::Android.Runtime.Register ("com/brinotia/lib/device/IReader", "", "Com.Brinotia.Lib.Device.IReaderInvoker")]
 	public interface IReader : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		/// <summary>
@@ -195,7 +195,7 @@ namespace Com.Brinotia.Lib.Device
 namespace Com.Brinotia.Lib.Event
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.brinotia.lib.event']/interface[@name='IBarcodeEventListener']"
-	[Android.Runtime.Register ("com/brinotia/lib/event/IBarcodeEventListener", "", "Com.Brinotia.Lib.Event.IBarcodeEventListenerInvoker")]
+	[global::Android.Runtime.Register ("com/brinotia/lib/event/IBarcodeEventListener", "", "Com.Brinotia.Lib.Event.IBarcodeEventListenerInvoker")]
 	public interface IBarcodeEventListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.event']/interface[@name='IBarcodeEventListener']/method[@name='onBarcodeEvent' and count(parameter)=1 and parameter[1][@type='com.brinotia.lib.event.params.BarcodeEventArgs']]"
@@ -203,7 +203,7 @@ namespace Com.Brinotia.Lib.Event
 		void OnBarcodeEvent (global::Com.Brinotia.Lib.Event.Params.BarcodeEventArgs p0);
 	}
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.brinotia.lib.event']/interface[@name='IParameterEventListener']"
-	[Android.Runtime.Register ("com/brinotia/lib/event/IParameterEventListener", "", "Com.Brinotia.Lib.Event.IParameterEventListenerInvoker")]
+	[global::Android.Runtime.Register ("com/brinotia/lib/event/IParameterEventListener", "", "Com.Brinotia.Lib.Event.IParameterEventListenerInvoker")]
 	public interface IParameterEventListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.event']/interface[@name='IParameterEventListener']/method[@name='onFail' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='com.brinotia.lib.types.ResultCode']]"
@@ -219,7 +219,7 @@ namespace Com.Brinotia.Lib.Event
 		void OnReceive (int p0, global::Com.Brinotia.Lib.Params.BaseParam p1);
 	}
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.brinotia.lib.event']/interface[@name='IRfidEventListener']"
-	[Android.Runtime.Register ("com/brinotia/lib/event/IRfidEventListener", "", "Com.Brinotia.Lib.Event.IRfidEventListenerInvoker")]
+	[global::Android.Runtime.Register ("com/brinotia/lib/event/IRfidEventListener", "", "Com.Brinotia.Lib.Event.IRfidEventListenerInvoker")]
 	public interface IRfidEventListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.event']/interface[@name='IRfidEventListener']/method[@name='onAccessResult' and count(parameter)=6 and parameter[1][@type='com.brinotia.lib.uhf.BaseUHF'] and parameter[2][@type='com.brinotia.lib.types.ResultCode'] and parameter[3][@type='com.brinotia.lib.types.ActionState'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='java.lang.Object']]"
@@ -234,7 +234,7 @@ namespace Com.Brinotia.Lib.Event
 namespace Com.Brinotia.Lib.Protocol
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.brinotia.lib.protocol']/interface[@name='IProtocol']"
-	[Android.Runtime.Register ("com/brinotia/lib/protocol/IProtocol", "", "Com.Brinotia.Lib.Protocol.IProtocolInvoker")]
+	[global::Android.Runtime.Register ("com/brinotia/lib/protocol/IProtocol", "", "Com.Brinotia.Lib.Protocol.IProtocolInvoker")]
 	public interface IProtocol : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.protocol']/interface[@name='IProtocol']/method[@name='clearBuffer' and count(parameter)=0]"
@@ -266,7 +266,7 @@ namespace Com.Brinotia.Lib.Protocol
 		int Write (byte[] p0, int p1);
 	}
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.brinotia.lib.protocol']/interface[@name='IProtocolEventListener']"
-	[Android.Runtime.Register ("com/brinotia/lib/protocol/IProtocolEventListener", "", "Com.Brinotia.Lib.Protocol.IProtocolEventListenerInvoker")]
+	[global::Android.Runtime.Register ("com/brinotia/lib/protocol/IProtocolEventListener", "", "Com.Brinotia.Lib.Protocol.IProtocolEventListenerInvoker")]
 	public interface IProtocolEventListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.protocol']/interface[@name='IProtocolEventListener']/method[@name='onProtocolEvent' and count(parameter)=1 and parameter[1][@type='com.brinotia.lib.protocol.params.ProtocolEventArgs']]"
@@ -277,7 +277,7 @@ namespace Com.Brinotia.Lib.Protocol
 namespace Com.Brinotia.Lib.Reader.Event
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.brinotia.lib.reader.event']/interface[@name='IReaderEventListener']"
-	[Android.Runtime.Register ("com/brinotia/lib/reader/event/IReaderEventListener", "", "Com.Brinotia.Lib.Reader.Event.IReaderEventListenerInvoker")]
+	[global::Android.Runtime.Register ("com/brinotia/lib/reader/event/IReaderEventListener", "", "Com.Brinotia.Lib.Reader.Event.IReaderEventListenerInvoker")]
 	public interface IReaderEventListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.reader.event']/interface[@name='IReaderEventListener']/method[@name='onAntennaStatus' and count(parameter)=3 and parameter[1][@type='com.brinotia.lib.reader.BaseReader'] and parameter[2][@type='com.brinotia.lib.params.AntennaStatusEventArgs'] and parameter[3][@type='java.lang.Object']]"
@@ -324,7 +324,7 @@ namespace Com.Brinotia.Lib.Reader.Event
 namespace Com.Brinotia.Lib.Transport.Event
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.brinotia.lib.transport.event']/interface[@name='IBufferControlEventListener']"
-	[Android.Runtime.Register ("com/brinotia/lib/transport/event/IBufferControlEventListener", "", "Com.Brinotia.Lib.Transport.Event.IBufferControlEventListenerInvoker")]
+	[global::Android.Runtime.Register ("com/brinotia/lib/transport/event/IBufferControlEventListener", "", "Com.Brinotia.Lib.Transport.Event.IBufferControlEventListenerInvoker")]
 	public interface IBufferControlEventListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.transport.event']/interface[@name='IBufferControlEventListener']/method[@name='onOverflow' and count(parameter)=0]"
@@ -336,7 +336,7 @@ namespace Com.Brinotia.Lib.Transport.Event
 		void OnUnderflow ();
 	}
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.brinotia.lib.transport.event']/interface[@name='IConnectStateEventListener']"
-	[Android.Runtime.Register ("com/brinotia/lib/transport/event/IConnectStateEventListener", "", "Com.Brinotia.Lib.Transport.Event.IConnectStateEventListenerInvoker")]
+	[global::Android.Runtime.Register ("com/brinotia/lib/transport/event/IConnectStateEventListener", "", "Com.Brinotia.Lib.Transport.Event.IConnectStateEventListenerInvoker")]
 	public interface IConnectStateEventListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.transport.event']/interface[@name='IConnectStateEventListener']/method[@name='onStateChanged' and count(parameter)=2 and parameter[1][@type='com.brinotia.lib.transport.types.ConnectState'] and parameter[2][@type='java.lang.Object']]"
@@ -344,7 +344,7 @@ namespace Com.Brinotia.Lib.Transport.Event
 		void OnStateChanged (global::Com.Brinotia.Lib.Transport.Types.ConnectState p0, global::Java.Lang.Object p1);
 	}
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.brinotia.lib.transport.event']/interface[@name='IUsbEventListener']"
-	[Android.Runtime.Register ("com/brinotia/lib/transport/event/IUsbEventListener", "", "Com.Brinotia.Lib.Transport.Event.IUsbEventListenerInvoker")]
+	[global::Android.Runtime.Register ("com/brinotia/lib/transport/event/IUsbEventListener", "", "Com.Brinotia.Lib.Transport.Event.IUsbEventListenerInvoker")]
 	public interface IUsbEventListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.transport.event']/interface[@name='IUsbEventListener']/method[@name='onUsbAttached' and count(parameter)=1 and parameter[1][@type='android.hardware.usb.UsbDevice']]"
@@ -359,7 +359,7 @@ namespace Com.Brinotia.Lib.Transport.Event
 namespace Com.Brinotia.Lib.Types
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.brinotia.lib.types']/interface[@name='IEnumType']"
-	[Android.Runtime.Register ("com/brinotia/lib/types/IEnumType", "", "Com.Brinotia.Lib.Types.IEnumTypeInvoker")]
+	[global::Android.Runtime.Register ("com/brinotia/lib/types/IEnumType", "", "Com.Brinotia.Lib.Types.IEnumTypeInvoker")]
 	public interface IEnumType : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.types']/interface[@name='IEnumType']/method[@name='getCode' and count(parameter)=0]"
@@ -378,7 +378,7 @@ namespace Com.Brinotia.Lib.Types
 namespace Com.Brinotia.Lib.Uhf.Event
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.brinotia.lib.uhf.event']/interface[@name='IModuleRfidUhfEventListener']"
-	[Android.Runtime.Register ("com/brinotia/lib/uhf/event/IModuleRfidUhfEventListener", "", "Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListenerInvoker")]
+	[global::Android.Runtime.Register ("com/brinotia/lib/uhf/event/IModuleRfidUhfEventListener", "", "Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListenerInvoker")]
 	public interface IModuleRfidUhfEventListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.uhf.event']/interface[@name='IModuleRfidUhfEventListener']/method[@name='onAccessResult' and count(parameter)=5 and parameter[1][@type='com.brinotia.lib.types.ResultCode'] and parameter[2][@type='com.brinotia.lib.types.ActionType'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.Object']]"
