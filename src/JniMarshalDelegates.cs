@@ -1,0 +1,87 @@
+// The JNI marshal delegates that the n_… handlers of this assembly cast to. The name gives the
+// shape: PP for the JNIEnv pointer and the object or class handle, then one letter per argument
+// (JNI type letters, L for an object handle), and after the underscore the return type.
+
+internal delegate void _JniMarshal_PPBLZ_V (nint jnienv, nint klass, sbyte p0, nint p1, bool p2);
+internal delegate void _JniMarshal_PPB_V (nint jnienv, nint klass, sbyte p0);
+internal delegate void _JniMarshal_PPDL_V (nint jnienv, nint klass, double p0, nint p1);
+internal delegate void _JniMarshal_PPF_V (nint jnienv, nint klass, float p0);
+internal delegate nint _JniMarshal_PPIIII_L (nint jnienv, nint klass, int p0, int p1, int p2, int p3);
+internal delegate void _JniMarshal_PPIIII_V (nint jnienv, nint klass, int p0, int p1, int p2, int p3);
+internal delegate nint _JniMarshal_PPII_L (nint jnienv, nint klass, int p0, int p1);
+internal delegate void _JniMarshal_PPII_V (nint jnienv, nint klass, int p0, int p1);
+internal delegate int _JniMarshal_PPIJ_I (nint jnienv, nint klass, int p0, long p1);
+internal delegate void _JniMarshal_PPILI_V (nint jnienv, nint klass, int p0, nint p1, int p2);
+internal delegate int _JniMarshal_PPILJ_I (nint jnienv, nint klass, int p0, nint p1, long p2);
+internal delegate bool _JniMarshal_PPILLI_Z (nint jnienv, nint klass, int p0, nint p1, nint p2, int p3);
+internal delegate void _JniMarshal_PPILL_V (nint jnienv, nint klass, int p0, nint p1, nint p2);
+internal delegate int _JniMarshal_PPIL_I (nint jnienv, nint klass, int p0, nint p1);
+internal delegate void _JniMarshal_PPIL_V (nint jnienv, nint klass, int p0, nint p1);
+internal delegate nint _JniMarshal_PPISSS_L (nint jnienv, nint klass, int p0, short p1, short p2, short p3);
+internal delegate void _JniMarshal_PPIZ_V (nint jnienv, nint klass, int p0, bool p1);
+internal delegate int _JniMarshal_PPI_I (nint jnienv, nint klass, int p0);
+internal delegate long _JniMarshal_PPI_J (nint jnienv, nint klass, int p0);
+internal delegate nint _JniMarshal_PPI_L (nint jnienv, nint klass, int p0);
+internal delegate void _JniMarshal_PPI_V (nint jnienv, nint klass, int p0);
+internal delegate bool _JniMarshal_PPI_Z (nint jnienv, nint klass, int p0);
+internal delegate nint _JniMarshal_PPJSSS_L (nint jnienv, nint klass, long p0, short p1, short p2, short p3);
+internal delegate nint _JniMarshal_PPJ_L (nint jnienv, nint klass, long p0);
+internal delegate void _JniMarshal_PPJ_V (nint jnienv, nint klass, long p0);
+internal delegate void _JniMarshal_PPLDL_V (nint jnienv, nint klass, nint p0, double p1, nint p2);
+internal delegate int _JniMarshal_PPLIII_I (nint jnienv, nint klass, nint p0, int p1, int p2, int p3);
+internal delegate nint _JniMarshal_PPLIILL_L (nint jnienv, nint klass, nint p0, int p1, int p2, nint p3, nint p4);
+internal delegate nint _JniMarshal_PPLIIL_L (nint jnienv, nint klass, nint p0, int p1, int p2, nint p3);
+internal delegate int _JniMarshal_PPLII_I (nint jnienv, nint klass, nint p0, int p1, int p2);
+internal delegate nint _JniMarshal_PPLILILLL_L (nint jnienv, nint klass, nint p0, int p1, nint p2, int p3, nint p4, nint p5, nint p6);
+internal delegate nint _JniMarshal_PPLILLIL_L (nint jnienv, nint klass, nint p0, int p1, nint p2, nint p3, int p4, nint p5);
+internal delegate nint _JniMarshal_PPLILL_L (nint jnienv, nint klass, nint p0, int p1, nint p2, nint p3);
+internal delegate void _JniMarshal_PPLIL_V (nint jnienv, nint klass, nint p0, int p1, nint p2);
+internal delegate int _JniMarshal_PPLI_I (nint jnienv, nint klass, nint p0, int p1);
+internal delegate nint _JniMarshal_PPLI_L (nint jnienv, nint klass, nint p0, int p1);
+internal delegate void _JniMarshal_PPLI_V (nint jnienv, nint klass, nint p0, int p1);
+internal delegate nint _JniMarshal_PPLJL_L (nint jnienv, nint klass, nint p0, long p1, nint p2);
+internal delegate nint _JniMarshal_PPLJ_L (nint jnienv, nint klass, nint p0, long p1);
+internal delegate void _JniMarshal_PPLJ_V (nint jnienv, nint klass, nint p0, long p1);
+internal delegate nint _JniMarshal_PPLLDDD_L (nint jnienv, nint klass, nint p0, nint p1, double p2, double p3, double p4);
+internal delegate void _JniMarshal_PPLLIL_V (nint jnienv, nint klass, nint p0, nint p1, int p2, nint p3);
+internal delegate nint _JniMarshal_PPLLI_L (nint jnienv, nint klass, nint p0, nint p1, int p2);
+internal delegate nint _JniMarshal_PPLLJJ_L (nint jnienv, nint klass, nint p0, nint p1, long p2, long p3);
+internal delegate nint _JniMarshal_PPLLLDDD_L (nint jnienv, nint klass, nint p0, nint p1, nint p2, double p3, double p4, double p5);
+internal delegate void _JniMarshal_PPLLLLLL_V (nint jnienv, nint klass, nint p0, nint p1, nint p2, nint p3, nint p4, nint p5);
+internal delegate void _JniMarshal_PPLLLLL_V (nint jnienv, nint klass, nint p0, nint p1, nint p2, nint p3, nint p4);
+internal delegate nint _JniMarshal_PPLLLL_L (nint jnienv, nint klass, nint p0, nint p1, nint p2, nint p3);
+internal delegate void _JniMarshal_PPLLLL_V (nint jnienv, nint klass, nint p0, nint p1, nint p2, nint p3);
+internal delegate bool _JniMarshal_PPLLLL_Z (nint jnienv, nint klass, nint p0, nint p1, nint p2, nint p3);
+internal delegate nint _JniMarshal_PPLLL_L (nint jnienv, nint klass, nint p0, nint p1, nint p2);
+internal delegate void _JniMarshal_PPLLL_V (nint jnienv, nint klass, nint p0, nint p1, nint p2);
+internal delegate nint _JniMarshal_PPLLZLLLLL_L (nint jnienv, nint klass, nint p0, nint p1, bool p2, nint p3, nint p4, nint p5, nint p6, nint p7);
+internal delegate nint _JniMarshal_PPLLZ_L (nint jnienv, nint klass, nint p0, nint p1, bool p2);
+internal delegate int _JniMarshal_PPLL_I (nint jnienv, nint klass, nint p0, nint p1);
+internal delegate nint _JniMarshal_PPLL_L (nint jnienv, nint klass, nint p0, nint p1);
+internal delegate void _JniMarshal_PPLL_V (nint jnienv, nint klass, nint p0, nint p1);
+internal delegate bool _JniMarshal_PPLL_Z (nint jnienv, nint klass, nint p0, nint p1);
+internal delegate nint _JniMarshal_PPLZ_L (nint jnienv, nint klass, nint p0, bool p1);
+internal delegate void _JniMarshal_PPLZ_V (nint jnienv, nint klass, nint p0, bool p1);
+internal delegate int _JniMarshal_PPL_I (nint jnienv, nint klass, nint p0);
+internal delegate nint _JniMarshal_PPL_L (nint jnienv, nint klass, nint p0);
+internal delegate void _JniMarshal_PPL_V (nint jnienv, nint klass, nint p0);
+internal delegate bool _JniMarshal_PPL_Z (nint jnienv, nint klass, nint p0);
+internal delegate void _JniMarshal_PPSZ_V (nint jnienv, nint klass, short p0, bool p1);
+internal delegate void _JniMarshal_PPS_V (nint jnienv, nint klass, short p0);
+internal delegate void _JniMarshal_PPZL_V (nint jnienv, nint klass, bool p0, nint p1);
+internal delegate nint _JniMarshal_PPZZLS_L (nint jnienv, nint klass, bool p0, bool p1, nint p2, short p3);
+internal delegate nint _JniMarshal_PPZZL_L (nint jnienv, nint klass, bool p0, bool p1, nint p2);
+internal delegate nint _JniMarshal_PPZ_L (nint jnienv, nint klass, bool p0);
+internal delegate void _JniMarshal_PPZ_V (nint jnienv, nint klass, bool p0);
+internal delegate sbyte _JniMarshal_PP_B (nint jnienv, nint klass);
+internal delegate double _JniMarshal_PP_D (nint jnienv, nint klass);
+internal delegate float _JniMarshal_PP_F (nint jnienv, nint klass);
+internal delegate int _JniMarshal_PP_I (nint jnienv, nint klass);
+internal delegate long _JniMarshal_PP_J (nint jnienv, nint klass);
+
+// These four repeat the ones in Com/Hoho/Android/Usbserial/Driver/Interfaces.cs, which is not built
+// yet; they go when Interfaces.cs is built.
+internal delegate nint _JniMarshal_PP_L (nint jnienv, nint klass);
+internal delegate short _JniMarshal_PP_S (nint jnienv, nint klass);
+internal delegate void _JniMarshal_PP_V (nint jnienv, nint klass);
+internal delegate bool _JniMarshal_PP_Z (nint jnienv, nint klass);
