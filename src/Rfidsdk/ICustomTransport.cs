@@ -5,6 +5,35 @@ using System.ComponentModel;
 
 namespace Com.Brinotia.Rfidsdk {
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.brinotia.rfidsdk']/interface[@name='ICustomTransport']"
+    /// <summary>
+    /// The transport the SDK reads and writes through. Written from its callers: the Invoker below,
+    /// CustomTransport and UteTransport.
+    /// </summary>
+    [global::Android.Runtime.Register ("com/brinotia/rfidsdk/ICustomTransport", "", "Com.Brinotia.Rfidsdk.ICustomTransportInvoker")]
+    public interface ICustomTransport : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+		[global::Android.Runtime.Register ("close", "(I)I", "GetClose_IHandler:Com.Brinotia.Rfidsdk.ICustomTransportInvoker, evroZo")]
+		int Close (int p0);
+
+		[global::Android.Runtime.Register ("getBaudRate", "(I)J", "GetGetBaudRate_IHandler:Com.Brinotia.Rfidsdk.ICustomTransportInvoker, evroZo")]
+		long GetBaudRate (int p0);
+
+		[global::Android.Runtime.Register ("open", "(Ljava/lang/String;)I", "GetOpen_Ljava_lang_String_Handler:Com.Brinotia.Rfidsdk.ICustomTransportInvoker, evroZo")]
+		int Open (string? p0);
+
+		[global::Android.Runtime.Register ("purge", "(I)I", "GetPurge_IHandler:Com.Brinotia.Rfidsdk.ICustomTransportInvoker, evroZo")]
+		int Purge (int p0);
+
+		[global::Android.Runtime.Register ("read", "(I[B)I", "GetRead_IarrayBHandler:Com.Brinotia.Rfidsdk.ICustomTransportInvoker, evroZo")]
+		int Read (int p0, byte[]? p1);
+
+		[global::Android.Runtime.Register ("setBaudRate", "(IJ)I", "GetSetBaudRate_IJHandler:Com.Brinotia.Rfidsdk.ICustomTransportInvoker, evroZo")]
+		int SetBaudRate (int p0, long p1);
+
+		[global::Android.Runtime.Register ("write", "(I[B)I", "GetWrite_IarrayBHandler:Com.Brinotia.Rfidsdk.ICustomTransportInvoker, evroZo")]
+		int Write (int p0, byte[]? p1);
+    }
+
+    // Metadata.xml XPath interface reference: path="/api/package[@name='com.brinotia.rfidsdk']/interface[@name='ICustomTransport']"
     [global::Android.Runtime.Register("com/brinotia/rfidsdk/ICustomTransport", DoNotGenerateAcw=true)]
     internal class ICustomTransportInvoker : global::Java.Lang.Object, global::Com.Brinotia.Rfidsdk.ICustomTransport {
 		/// <summary>

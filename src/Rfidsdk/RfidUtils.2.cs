@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 
 namespace Com.Brinotia.Rfidsdk {
-    [Register("com/brinotia/rfidsdk/RfidUtils", DoNotGenerateAcw=true)]
     public partial class RfidUtils : Java.Lang.Object {
         [Register("com/brinotia/rfidsdk/RfidUtils$MARGINREAD_PARMS", DoNotGenerateAcw=true)]
         public partial class MARGINREAD_PARMS : Java.Lang.Object {

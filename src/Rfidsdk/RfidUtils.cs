@@ -5,7 +5,6 @@ using Java.Interop;
 
 namespace Com.Brinotia.Rfidsdk
 {
-	[global::Android.Runtime.Register ("com/brinotia/rfidsdk/RfidUtils", DoNotGenerateAcw=true)]
 	public partial class RfidUtils : Java.Lang.Object
 	{
 		/// <summary>

@@ -6,11 +6,13 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Brinotia.Rfidsdk {
-	[global::Android.Runtime.RegisterAttribute ("com/brinotia/rfidsdk/RfidUtils", DoNotGenerateAcw=true)]
 	public partial class RfidUtils : global::Java.Lang.Object {
 		
 		[global::Android.Runtime.RegisterAttribute ("com/brinotia/rfidsdk/RfidUtils$RfidPacketCallback", DoNotGenerateAcw=true)]
 		public abstract partial class RfidPacketCallback : global::Java.Lang.Object {
+			private static global::System.Delegate? cb_callbackFunc_CallbackFunc_IarraySJ_I;
+			[global::Android.Runtime.RegisterAttribute ("callbackFunc", "(I[SJ)I", "GetCallbackFunc_IarraySJHandler")]
+			public abstract int CallbackFunc (int p0, short[] p1, long p2);
 
 			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -172,7 +174,7 @@ namespace Com.Brinotia.Rfidsdk {
 			public unsafe RfidUtilsException (string? message)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
 
 				IntPtr native_message = JNIEnv.NewString (message);

@@ -4,7 +4,7 @@ using Java.Interop;
 using Com.Brinotia.Lib.Callback;
 using Com.Brinotia.Lib.Protocol;
 using Android.Runtime;
-using Com.Brinotia.Rfidsdk.RfidUtils;
+using static Com.Brinotia.Rfidsdk.RfidUtils;
 
 namespace Com.Brinotia.Lib.Callback
 {

@@ -49,7 +49,7 @@ namespace Com.Brinotia.Lib.Diagnostics
 		{
 			// Skips construction when a Java exception already backs this peer, as when a thrown
 			// Java exception is wrapped.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
@@ -72,7 +72,7 @@ namespace Com.Brinotia.Lib.Diagnostics
 		public unsafe ReaderException (global::Com.Brinotia.Lib.Types.ResultCode code, string? message)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// The message becomes a Java string local reference here and is freed in finally, on

@@ -1,4 +1,4 @@
-using Com.Brinotia.Rfidsdk.RfidUtils;
+using static Com.Brinotia.Rfidsdk.RfidUtils;
 
 namespace Com.Brinotia.Lib.Uhf.Params
 {
