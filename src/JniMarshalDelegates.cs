@@ -78,10 +78,3 @@ internal delegate double _JniMarshal_PP_D (nint jnienv, nint klass);
 internal delegate float _JniMarshal_PP_F (nint jnienv, nint klass);
 internal delegate int _JniMarshal_PP_I (nint jnienv, nint klass);
 internal delegate long _JniMarshal_PP_J (nint jnienv, nint klass);
-
-// These four repeat the ones in Com/Hoho/Android/Usbserial/Driver/Interfaces.cs, which is not built
-// yet; they go when Interfaces.cs is built.
-internal delegate nint _JniMarshal_PP_L (nint jnienv, nint klass);
-internal delegate short _JniMarshal_PP_S (nint jnienv, nint klass);
-internal delegate void _JniMarshal_PP_V (nint jnienv, nint klass);
-internal delegate bool _JniMarshal_PP_Z (nint jnienv, nint klass);

@@ -27,7 +27,7 @@ namespace Com.Brinotia.Lib.Event {
 	internal sealed class IBarcodeEventListenerImplementor : global::Java.Lang.Object, global::Com.Brinotia.Lib.Event.IBarcodeEventListener {
 		object sender;
 
-		public IBarcodeEventListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IBarcodeEventListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// If the runtime already activated this peer from Java, no new Java instance is made.
 			if (Handle != IntPtr.Zero)

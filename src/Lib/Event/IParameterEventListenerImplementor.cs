@@ -70,7 +70,7 @@ namespace Com.Brinotia.Lib.Event {
 	internal sealed class IParameterEventListenerImplementor : global::Java.Lang.Object, global::Com.Brinotia.Lib.Event.IParameterEventListener {
 		object sender;
 
-		public IParameterEventListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IParameterEventListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -4,20 +4,6 @@ using Java.Interop;
 
 namespace Com.Brinotia.Lib.Event;
 
-// Metadata.xml XPath interface reference: path="/api/package[@name='com.brinotia.lib.event']/interface[@name='IRfidEventListener']"
-[Register ("com/brinotia/lib/event/IRfidEventListener", "", "Com.Brinotia.Lib.Event.IRfidEventListenerInvoker")]
-public interface IRfidEventListener : IJavaObject, IJavaPeerable {
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.event']/interface[@name='IRfidEventListener']/method[@name='onAccessResult' and count(parameter)=6 and parameter[1][@type='com.brinotia.lib.uhf.BaseUHF'] and parameter[2][@type='com.brinotia.lib.types.ResultCode'] and parameter[3][@type='com.brinotia.lib.types.ActionState'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='java.lang.Object']]"
-	[Register ("onAccessResult", "(Lcom/brinotia/lib/uhf/BaseUHF;Lcom/brinotia/lib/types/ResultCode;Lcom/brinotia/lib/types/ActionState;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Object;)V", "GetOnAccessResult_Lcom_brinotia_lib_uhf_BaseUHF_Lcom_brinotia_lib_types_ResultCode_Lcom_brinotia_lib_types_ActionState_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Object_Handler:Com.Brinotia.Lib.Event.IRfidEventListenerInvoker, UHF900PlusSDK")]
-	unsafe void OnAccessResult (global::Com.Brinotia.Lib.Uhf.BaseUHF? p0, global::Com.Brinotia.Lib.Types.ResultCode? p1, global::Com.Brinotia.Lib.Types.ActionState? p2, string? p3, string? p4, Java.Lang.Object? p5);
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.event']/interface[@name='IRfidEventListener']/method[@name='onReadTag' and count(parameter)=3 and parameter[1][@type='com.brinotia.lib.uhf.BaseUHF'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.Object']]"
-	[Register ("onReadTag", "(Lcom/brinotia/lib/uhf/BaseUHF;Ljava/lang/String;Ljava/lang/Object;)V", "GetOnReadTag_Lcom_brinotia_lib_uhf_BaseUHF_Ljava_lang_String_Ljava_lang_Object_Handler:Com.Brinotia.Lib.Event.IRfidEventListenerInvoker, UHF900PlusSDK")]
-	unsafe void OnReadTag (global::Com.Brinotia.Lib.Uhf.BaseUHF? p0, string? p1, Java.Lang.Object? p2);
-
-}
-
 /// <summary>
 /// Wraps a Java object that implements IRfidEventListener but has no managed peer, so managed calls
 /// on it are forwarded to the Java methods through JNI.

@@ -18,7 +18,7 @@ internal sealed class IRfidEventListenerImplementor : global::Java.Lang.Object, 
 	/// The base is constructed with a zero handle so the Java peer can be created here. If the base
 	/// has already bound a handle, creation is skipped.
 	/// </summary>
-	public IRfidEventListenerImplementor (object sender) :
+	public unsafe IRfidEventListenerImplementor (object sender) :
 		base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		if (Handle != IntPtr.Zero)

@@ -10,34 +10,6 @@ namespace Com.Brinotia.Lib.Protocol
 	/// <java-name>
 	/// com.brinotia.lib.protocol.IProtocol
 	/// </java-name>
-	[global::Android.Runtime.Register ("com/brinotia/lib/protocol/IProtocol", "", "Com.Brinotia.Lib.Protocol.IProtocolInvoker")]
-	public partial interface IProtocol : global::Java.Interop.IJavaPeerable {
-		unsafe void ClearBuffer ();
-
-		unsafe global::Com.Brinotia.Lib.Types.ResultCode? Post (byte[]? p0);
-
-		unsafe void PumpEvent (global::Com.Brinotia.Lib.Protocol.Params.ProtocolEventArgs? p0);
-
-		unsafe int Read (byte[]? p0, int p1);
-
-		/// <summary>
-		/// The Register attribute names IProtocolInvoker, so any Java object implementing IProtocol
-		/// is wrapped in that class when it reaches managed code.
-		/// </summary>
-		unsafe global::Com.Brinotia.Lib.Protocol.Response? Send (byte[]? p0, int p1);
-
-		unsafe void TriggerProtocolEvent (global::Com.Brinotia.Lib.Protocol.Params.ProtocolEventArgs? p0);
-
-		unsafe int Write (byte[]? p0, int p1);
-
-	}
-
-	/// <summary>
-	/// <para> Scanner communication protocol interface</para>
-	/// </summary>
-	/// <java-name>
-	/// com.brinotia.lib.protocol.IProtocol
-	/// </java-name>
 	[global::Android.Runtime.Register ("com/brinotia/lib/protocol/IProtocol", DoNotGenerateAcw=true)]
 	internal class IProtocolInvoker : global::Java.Lang.Object, IProtocol {
 		static nint java_class_ref {

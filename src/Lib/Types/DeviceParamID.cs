@@ -666,7 +666,7 @@ namespace Com.Brinotia.Lib.Types {
 		/// Each call crosses into Java and wraps the returned object. It is not cached on the
 		/// managed side.
 		/// </summary>
-		public global::Com.Brinotia.Lib.Types.AccessMode AccessMode {
+		public unsafe global::Com.Brinotia.Lib.Types.AccessMode AccessMode {
 			[global::Android.Runtime.Register ("getAccessMode", "()Lcom/brinotia/lib/types/AccessMode;", "")]
 			get {
 				const string __id = "getAccessMode.()Lcom/brinotia/lib/types/AccessMode;";
@@ -683,7 +683,7 @@ namespace Com.Brinotia.Lib.Types {
 		/// <summary>
 		/// Reads getCode on each access. No managed copy of the number is kept.
 		/// </summary>
-		public int Code {
+		public unsafe int Code {
 			[global::Android.Runtime.Register ("getCode", "()I", "")]
 			get {
 				const string __id = "getCode.()I";
@@ -718,7 +718,7 @@ namespace Com.Brinotia.Lib.Types {
 		/// Returns the constant names as Java reports them, in Java's order.
 		/// </summary>
 		[global::Android.Runtime.Register ("names", "()[Ljava/lang/String;", "")]
-		public static string[] Names ()
+		public static unsafe string[] Names ()
 		{
 			const string __id = "names.()[Ljava/lang/String;";
 			try {
@@ -775,7 +775,7 @@ namespace Com.Brinotia.Lib.Types {
 		/// a new managed array. Cache the result if it is read often.
 		/// </summary>
 		[global::Android.Runtime.Register ("values", "()[Lcom/brinotia/lib/types/DeviceParamID;", "")]
-		public static global::Com.Brinotia.Lib.Types.DeviceParamID[] Values ()
+		public static unsafe global::Com.Brinotia.Lib.Types.DeviceParamID[] Values ()
 		{
 			const string __id = "values.()[Lcom/brinotia/lib/types/DeviceParamID;";
 			try {

@@ -70,7 +70,7 @@ namespace Com.Brinotia.Lib.Types {
 		/// <summary>
 		/// Reads the numeric code the Java enum stores, which FromValue maps back to a constant.
 		/// </summary>
-		public int Code {
+		public unsafe int Code {
 			[global::Android.Runtime.Register ("getCode", "()I", "")]
 			get {
 				// The key "getCode.()I" means a method with no arguments returning a Java int;

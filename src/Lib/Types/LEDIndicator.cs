@@ -53,7 +53,7 @@ namespace Com.Brinotia.Lib.Types {
 			}
 		}
 
-		public sbyte Code {
+		public unsafe sbyte Code {
 			[global::Android.Runtime.Register ("getCode", "()B", "")]
 			get {
 				// Key "()B" means a Java byte return, matching the sbyte property type.

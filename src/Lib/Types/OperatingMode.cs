@@ -50,7 +50,7 @@ namespace Com.Brinotia.Lib.Types {
 		/// <summary>
 		/// Numeric code of the mode, the key used by ValueOf(int).
 		/// </summary>
-		public int Code {
+		public unsafe int Code {
 			[global::Android.Runtime.Register ("getCode", "()I", "")]
 			get {
 				return _members.InstanceMethods.InvokeAbstractInt32Method ("getCode.()I", this, null);

@@ -59,7 +59,7 @@ namespace Com.Brinotia.Lib.Types
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.brinotia.lib.types']/class[@name='UTETypes']/constructor[@name='UTETypes' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public UTETypes () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe UTETypes () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or activation path may already have attached a Java peer before this body
 			// runs. Returning here keeps a second Java object from being created and the first

@@ -63,7 +63,7 @@ namespace Com.Brinotia.Lib.Reader.Params
         }
 
         [Register(".ctor", "()V", "")]
-        public DataRange() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe DataRange() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle means the runtime is building this peer around an existing Java
             // object, so a second Java instance must not be created.

@@ -101,7 +101,7 @@ namespace Com.Brinotia.Lib.Reader.Params
         }
 
         [Register(".ctor", "()V", "")]
-        public DisplayOutput() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe DisplayOutput() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;

@@ -62,7 +62,7 @@ namespace Com.Brinotia.Lib.Reader.Params
         }
 
         [Register(".ctor", "()V", "")]
-        public DisplayTags() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe DisplayTags() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;

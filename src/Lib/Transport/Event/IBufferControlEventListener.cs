@@ -5,25 +5,6 @@ using Java.Interop;
 namespace Com.Brinotia.Lib.Transport.Event;
 
 /// <summary>
-/// The third Register argument names the invoker type used when Java hands over an object that has
-/// no managed peer.
-/// </summary>
-[global::Android.Runtime.Register ("com/brinotia/lib/transport/event/IBufferControlEventListener", "", "Com.Brinotia.Lib.Transport.Event.IBufferControlEventListenerInvoker")]
-interface IBufferControlEventListener : global::Java.Interop.IJavaPeerable {
-
-	/// <summary>
-	/// The connector string tells the runtime which static method yields the native callback for
-	/// Java to call.
-	/// </summary>
-	[Register ("onOverflow", "()V", "GetOnOverflowHandler:Com.Brinotia.Lib.Transport.Event.IBufferControlEventListenerInvoker, brinotiaLib")]
-	void OnOverflow ();
-
-	[Register ("onUnderflow", "()V", "GetOnUnderflowHandler:Com.Brinotia.Lib.Transport.Event.IBufferControlEventListenerInvoker, brinotiaLib")]
-	void OnUnderflow ();
-
-}
-
-/// <summary>
 /// DoNotGenerateAcw stops a Java class being generated, because this type only wraps objects made
 /// on the Java side.
 /// </summary>

@@ -5,19 +5,6 @@ using Java.Interop;
 
 namespace Com.Brinotia.Lib.Transport.Event;
 
-// Metadata.xml XPath interface reference: path="/api/package[@name='com.brinotia.lib.transport.event']/interface[@name='IConnectStateEventListener']"
-[global::Android.Runtime.Register ("com/brinotia/lib/transport/event/IConnectStateEventListener", "", "Com.Brinotia.Lib.Transport.Event.IConnectStateEventListenerInvoker")]
-interface IConnectStateEventListener : global::Java.Interop.IJavaPeerable {
-
-	/// <summary>
-	/// The second parameter is untyped java.lang.Object; its meaning depends on the state and is
-	/// passed on unchanged.
-	/// </summary>
-	[Register ("onStateChanged", "(Lcom/brinotia/lib/transport/types/ConnectState;Ljava/lang/Object;)V", "GetOnStateChanged_Lcom_brinotia_lib_transport_types_ConnectState_Ljava_lang_Object_Handler:Com.Brinotia.Lib.Transport.Event.IConnectStateEventListenerInvoker, brinotiaLib")]
-	void OnStateChanged (global::Com.Brinotia.Lib.Transport.Types.ConnectState p0, global::Java.Lang.Object p1);
-
-}
-
 [global::Android.Runtime.Register ("com/brinotia/lib/transport/event/IConnectStateEventListener", DoNotGenerateAcw=true)]
 internal class IConnectStateEventListenerInvoker : global::Java.Lang.Object, IConnectStateEventListener {
 	static IntPtr java_class_ref {

@@ -5,22 +5,6 @@ using Java.Interop;
 
 namespace Com.Brinotia.Lib.Transport.Event;
 
-// Metadata.xml XPath interface reference: path="/api/package[@name='com.brinotia.lib.transport.event']/interface[@name='IUsbEventListener']"
-[global::Android.Runtime.Register ("com/brinotia/lib/transport/event/IUsbEventListener", "", "Com.Brinotia.Lib.Transport.Event.IUsbEventListenerInvoker")]
-interface IUsbEventListener : global::Java.Interop.IJavaPeerable {
-
-	/// <summary>
-	/// The connector names the invoker method that returns a cached native callback for this Java
-	/// method.
-	/// </summary>
-	[Register ("onUsbAttached", "(Landroid/hardware/usb/UsbDevice;)V", "GetOnUsbAttached_Landroid_hardware_usb_UsbDevice_Handler:Com.Brinotia.Lib.Transport.Event.IUsbEventListenerInvoker, brinotiaLib")]
-	void OnUsbAttached (global::Android.Hardware.Usb.UsbDevice p0);
-
-	[Register ("onUsbDetached", "(Landroid/hardware/usb/UsbDevice;)V", "GetOnUsbDetached_Landroid_hardware_usb_UsbDevice_Handler:Com.Brinotia.Lib.Transport.Event.IUsbEventListenerInvoker, brinotiaLib")]
-	void OnUsbDetached (global::Android.Hardware.Usb.UsbDevice p0);
-
-}
-
 [global::Android.Runtime.Register ("com/brinotia/lib/transport/event/IUsbEventListener", DoNotGenerateAcw=true)]
 internal class IUsbEventListenerInvoker : global::Java.Lang.Object, IUsbEventListener {
 	static IntPtr java_class_ref {

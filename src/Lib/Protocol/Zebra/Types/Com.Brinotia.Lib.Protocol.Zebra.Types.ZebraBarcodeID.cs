@@ -1,3 +1,5 @@
+using System;
+
 namespace Com.Brinotia.Lib.Protocol.Zebra.Types {
 	/// <java-name>
 	/// com/brinotia/lib/protocol/zebra/types/ZebraBarcodeID

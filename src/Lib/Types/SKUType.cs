@@ -1,0 +1,38 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Brinotia.Lib.Types {
+
+	// Metadata.xml XPath enum reference: path="/api/package[@name='com.brinotia.lib.types']/class[@name='SKUType']"
+	/// <summary>
+	/// Binding for a Java enum; instances come only from Java (fields, returns, callbacks), since the
+	/// constructor is internal. Only what this assembly's callers use is bound: none of them reads a
+	/// constant by name, so no static constant property is here.
+	/// </summary>
+	[Register ("com/brinotia/lib/types/SKUType", DoNotGenerateAcw=true)]
+	public sealed class SKUType : global::Java.Lang.Enum {
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal SKUType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/brinotia/lib/types/SKUType", typeof (SKUType));
+	}
+}
