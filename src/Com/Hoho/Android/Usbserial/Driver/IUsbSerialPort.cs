@@ -1,0 +1,14 @@
+// Stand-in written from its callers in src/: the binding of the USB serial library's Java interface
+// com.hoho.android.usbserial.driver.UsbSerialPort, the element type of IUsbSerialDriver.Ports and
+// of the drivers' port lists. No caller in src/ calls a member through it, so it binds none.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Hoho.Android.Usbserial.Driver
+{
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.hoho.android.usbserial.driver']/interface[@name='UsbSerialPort']"
+	[global::Android.Runtime.Register ("com/hoho/android/usbserial/driver/UsbSerialPort", "", "Com.Hoho.Android.Usbserial.Driver.IUsbSerialPortInvoker")]
+	public interface IUsbSerialPort : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+	}
+}
