@@ -99,7 +99,7 @@ namespace Com.Hoho.Android.Usbserial.Driver
         {
             // Entry point when Java code calls getDevice on an object whose peer is this managed
             // type; it routes to the managed Device property so overrides take effect.
-            return JNIEnv.ToLocalJniHandle((global::Com.Hoho.Android.Usbserial.Driver.Ch34xSerialDriver)global::Java.Lang.Object.GetObject<global::Com.Hoho.Android.Usbserial.Driver.Ch34xSerialDriver>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.Device);
+            return JNIEnv.ToLocalJniHandle(((global::Com.Hoho.Android.Usbserial.Driver.Ch34xSerialDriver)global::Java.Lang.Object.GetObject<global::Com.Hoho.Android.Usbserial.Driver.Ch34xSerialDriver>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!).Device);
         }
 
         public virtual unsafe global::Android.Hardware.Usb.UsbDevice Device
@@ -269,7 +269,7 @@ namespace Com.Hoho.Android.Usbserial.Driver
             {
                 // Java-to-managed path for getDriver; the null-forgiving operator assumes the peer
                 // lookup always finds this object.
-                return JNIEnv.ToLocalJniHandle((global::Com.Hoho.Android.Usbserial.Driver.Ch34xSerialDriver.Ch340SerialPort)global::Java.Lang.Object.GetObject<global::Com.Hoho.Android.Usbserial.Driver.Ch34xSerialDriver.Ch340SerialPort>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.Driver);
+                return JNIEnv.ToLocalJniHandle(((global::Com.Hoho.Android.Usbserial.Driver.Ch34xSerialDriver.Ch340SerialPort)global::Java.Lang.Object.GetObject<global::Com.Hoho.Android.Usbserial.Driver.Ch34xSerialDriver.Ch340SerialPort>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!).Driver);
             }
 
             public override unsafe global::Com.Hoho.Android.Usbserial.Driver.IUsbSerialDriver Driver
@@ -295,7 +295,7 @@ namespace Com.Hoho.Android.Usbserial.Driver
 
             static IntPtr n_GetSupportedControlLines(IntPtr jnienv, IntPtr native__this)
             {
-                return JNIEnv.ToLocalJniHandle((global::Com.Hoho.Android.Usbserial.Driver.Ch34xSerialDriver.Ch340SerialPort)global::Java.Lang.Object.GetObject<global::Com.Hoho.Android.Usbserial.Driver.Ch34xSerialDriver.Ch340SerialPort>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.SupportedControlLines);
+                return JNIEnv.ToLocalJniHandle(((global::Com.Hoho.Android.Usbserial.Driver.Ch34xSerialDriver.Ch340SerialPort)global::Java.Lang.Object.GetObject<global::Com.Hoho.Android.Usbserial.Driver.Ch34xSerialDriver.Ch340SerialPort>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!).SupportedControlLines);
             }
 
             public override unsafe global::Java.Util.EnumSet SupportedControlLines
