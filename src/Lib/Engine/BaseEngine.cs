@@ -127,7 +127,7 @@ namespace Com.Brinotia.Lib.Engine
 		/// Calls the Java getEngineModel virtually, so a Java subclass override answers too; the
 		/// result is non-null by declaration only.
 		/// </summary>
-		public virtual global::Com.Brinotia.Lib.Types.EngineModel EngineModel {
+		public virtual unsafe global::Com.Brinotia.Lib.Types.EngineModel EngineModel {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.engine']/class[@name='BaseEngine']/method[@name='getEngineModel' and count(parameter)=0]"
 			[Register ("getEngineModel", "()Lcom/brinotia/lib/types/EngineModel;", "GetGetEngineModelHandler")]

@@ -199,7 +199,7 @@ namespace Com.Brinotia.Lib.Transport
 		/// &lt;init&gt;
 		/// </java-name>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public BaseTransport () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BaseTransport () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means this object is being created as the managed peer of a Java
 			// instance that already exists. Creating another Java object here would leave two

@@ -69,7 +69,7 @@ public class EngineSE4107 : ZebraEngine
     }
 
     [Register("getEngineSupportedParameters", "()[Lcom/brinotia/lib/params/EngineParam;", "")]
-    public static EngineParam?[]? GetEngineSupportedParameters()
+    public static unsafe EngineParam?[]? GetEngineSupportedParameters()
     {
         const string __id = "getEngineSupportedParameters.()[Lcom/brinotia/lib/params/EngineParam;";
         // Static call with no arguments; each call asks the Java side afresh.

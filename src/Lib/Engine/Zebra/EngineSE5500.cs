@@ -67,7 +67,7 @@ public class EngineSE5500 : ZebraEngine
     }
 
     [Register("getEngineSupportedParameters", "()[Lcom/brinotia/lib/params/EngineParam;", "")]
-    public static EngineParam?[]? GetEngineSupportedParameters()
+    public static unsafe EngineParam?[]? GetEngineSupportedParameters()
     {
         const string __id = "getEngineSupportedParameters.()[Lcom/brinotia/lib/params/EngineParam;";
         // Static method, so no instance is needed to list parameters.
