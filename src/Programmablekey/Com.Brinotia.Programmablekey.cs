@@ -847,7 +847,7 @@ namespace Com.Brinotia.Programmablekey {
       /// </summary>
       static readonly JniPeerMembers _members = new XAPeerMembers ("com/brinotia/programmablekey/IProgrammableKeyAidl$Stub", typeof (StubInvoker));
 
-      public override global::Android.OS.Bundle? KeymappingEnabled {
+      public override unsafe global::Android.OS.Bundle? KeymappingEnabled {
         // Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.programmablekey']/interface[@name='IProgrammableKeyAidl']/class[@name='Stub']/method[@name='getKeymappingEnabled' and count(parameter)=0]"
         [Register ("getKeymappingEnabled", "()Landroid/os/Bundle;", "GetGetKeymappingEnabledHandler")]
         get {
