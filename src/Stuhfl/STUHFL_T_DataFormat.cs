@@ -1,3 +1,5 @@
+using System;
+
 namespace Com.Brinotia.Stuhfl {
 
 	/// <summary>

@@ -39,7 +39,7 @@ public class STUHFL_T_Gb29768_Inventory : Com.Brinotia.StuhflBridge.BR_Gb29768_I
             try
             {
                 _members.InstanceFields.SetValue("reportOptions.Lcom/brinotia/stuhfl/STUHFL_E$REPORT_OPTION;", this,
-                    new(native, JniObjectReferenceType.Invalid));
+                    new JniObjectReference(native, JniObjectReferenceType.Invalid));
             }
             finally
             {
@@ -70,7 +70,7 @@ public class STUHFL_T_Gb29768_Inventory : Com.Brinotia.StuhflBridge.BR_Gb29768_I
             try
             {
                 _members.InstanceFields.SetValue("rssiMode.Lcom/brinotia/stuhfl/STUHFL_E$RSSI_MODE;", this,
-                    new(native, JniObjectReferenceType.Invalid));
+                    new JniObjectReference(native, JniObjectReferenceType.Invalid));
             }
             finally
             {
@@ -91,7 +91,7 @@ public class STUHFL_T_Gb29768_Inventory : Com.Brinotia.StuhflBridge.BR_Gb29768_I
             try
             {
                 _members.InstanceFields.SetValue("statistics.Lcom/brinotia/stuhflBridge/IRunnerListener$STUHFL_T_InventoryStatistics;", this,
-                    new(native, JniObjectReferenceType.Invalid));
+                    new JniObjectReference(native, JniObjectReferenceType.Invalid));
             }
             finally
             {
@@ -114,7 +114,7 @@ public class STUHFL_T_Gb29768_Inventory : Com.Brinotia.StuhflBridge.BR_Gb29768_I
             try
             {
                 _members.InstanceFields.SetValue("tagList.Ljava/util/List;", this,
-                    new(native, JniObjectReferenceType.Invalid));
+                    new JniObjectReference(native, JniObjectReferenceType.Invalid));
             }
             finally
             {

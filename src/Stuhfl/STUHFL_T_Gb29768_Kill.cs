@@ -28,7 +28,7 @@ public class STUHFL_T_Gb29768_Kill : Com.Brinotia.StuhflBridge.BR_Gb29768_Kill
             try
             {
                 _members.InstanceFields.SetValue("pwd.[B", this,
-                    new(native, JniObjectReferenceType.Invalid));
+                    new JniObjectReference(native, JniObjectReferenceType.Invalid));
             }
             finally
             {

@@ -166,7 +166,7 @@ namespace Com.Brinotia.Stuhfl
         }
 
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public STUHFL_T_Gen2_BlockWrite() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe STUHFL_T_Gen2_BlockWrite() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // The handle is already set when a Java-side construction is activating this managed
             // peer. Creating a second Java instance here would leave the first one unbound.

@@ -214,7 +214,7 @@ namespace Com.Brinotia.Stuhfl
         }
 
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public STUHFL_T_Gen2_GenericCmd() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe STUHFL_T_Gen2_GenericCmd() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle is already present when Java constructed the object and is activating this
             // peer. Returning avoids creating a second Java instance.

@@ -14,7 +14,7 @@ namespace Com.Brinotia.StuhflBridge
     {
         object sender;
 
-        public IRunnerListenerImplementor(object sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe IRunnerListenerImplementor(object sender) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle can already exist when the runtime builds this peer for a Java-created
             // object; creating another Java instance then would leave two peers.
