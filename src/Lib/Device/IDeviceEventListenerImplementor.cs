@@ -41,7 +41,7 @@ internal sealed class IDeviceEventListenerImplementor : Java.Lang.Object, IDevic
 	/// Creates the Java peer through its no-argument constructor unless a handle already exists, as
 	/// it does when Java activates this type itself.
 	/// </summary>
-	public IDeviceEventListenerImplementor (object sender)
+	public unsafe IDeviceEventListenerImplementor (object sender)
 		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A non-zero handle means the peer was already bound, so creating a second Java instance

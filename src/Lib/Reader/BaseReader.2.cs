@@ -14,6 +14,7 @@ namespace Com.Brinotia.Lib.Reader;
 public abstract partial class BaseReader : global::Java.Lang.Object, global::Com.Brinotia.Lib.Device.IReader, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, IConnectStateEventListener
 {
 
+    static global::System.Delegate? cb_setDataCollectionMode_SetDataCollectionMode_Lcom_brinotia_lib_types_DataCollectionMode__V;
     /// <summary>
     /// Connector named in the Register attribute of the DataCollectionMode setter. The runtime
     /// calls it by name when a managed subclass overrides the property, so renaming it breaks that
@@ -77,6 +78,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
         }
     }
 
+    static global::System.Delegate? cb_getDataFormat_GetDataFormat_Lcom_brinotia_lib_types_DataFormat_;
     static global::System.Delegate GetGetDataFormatHandler ()
     {
         if (cb_getDataFormat_GetDataFormat_Lcom_brinotia_lib_types_DataFormat_ == null)
@@ -92,6 +94,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
         return JNIEnv.ToLocalJniHandle (__this.DataFormat);
     }
 
+    static global::System.Delegate? cb_setDataFormat_SetDataFormat_Lcom_brinotia_lib_types_DataFormat__V;
     static global::System.Delegate GetSetDataFormat_Lcom_brinotia_lib_types_DataFormat_Handler ()
     {
         if (cb_setDataFormat_SetDataFormat_Lcom_brinotia_lib_types_DataFormat__V == null)
@@ -124,6 +127,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
         }
     }
 
+    static global::System.Delegate? cb_getDataInfo_GetDataInfo_Lcom_brinotia_lib_types_DataInfo_;
     static global::System.Delegate GetGetDataInfoHandler ()
     {
         if (cb_getDataInfo_GetDataInfo_Lcom_brinotia_lib_types_DataInfo_ == null)
@@ -137,6 +141,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
         return JNIEnv.ToLocalJniHandle (__this.DataInfo);
     }
 
+    static global::System.Delegate? cb_setDataInfo_SetDataInfo_Lcom_brinotia_lib_types_DataInfo__V;
     static global::System.Delegate GetSetDataInfo_Lcom_brinotia_lib_types_DataInfo_Handler ()
     {
         if (cb_setDataInfo_SetDataInfo_Lcom_brinotia_lib_types_DataInfo__V == null)
@@ -169,6 +174,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
         }
     }
 
+    static global::System.Delegate? cb_getDataRange_GetDataRange_Lcom_brinotia_lib_reader_params_DataRange_;
     static global::System.Delegate GetGetDataRangeHandler ()
     {
         if (cb_getDataRange_GetDataRange_Lcom_brinotia_lib_reader_params_DataRange_ == null)
@@ -182,6 +188,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
         return JNIEnv.ToLocalJniHandle (__this.DataRange);
     }
 
+    static global::System.Delegate? cb_setDataRange_SetDataRange_Lcom_brinotia_lib_reader_params_DataRange__V;
     static global::System.Delegate GetSetDataRange_Lcom_brinotia_lib_reader_params_DataRange_Handler ()
     {
         if (cb_setDataRange_SetDataRange_Lcom_brinotia_lib_reader_params_DataRange__V == null)
@@ -216,6 +223,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
         }
     }
 
+    static global::System.Delegate? cb_getDataTerminator_GetDataTerminator_Lcom_brinotia_lib_types_DataTerminator_;
     static global::System.Delegate GetGetDataTerminatorHandler ()
     {
         if (cb_getDataTerminator_GetDataTerminator_Lcom_brinotia_lib_types_DataTerminator_ == null)
@@ -229,6 +237,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
         return JNIEnv.ToLocalJniHandle (__this.DataTerminator);
     }
 
+    static global::System.Delegate? cb_setDataTerminator_SetDataTerminator_Lcom_brinotia_lib_types_DataTerminator__V;
     static global::System.Delegate GetSetDataTerminator_Lcom_brinotia_lib_types_DataTerminator_Handler ()
     {
         if (cb_setDataTerminator_SetDataTerminator_Lcom_brinotia_lib_types_DataTerminator__V == null)
@@ -261,6 +270,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
         }
     }
 
+    static global::System.Delegate? cb_getDeviceName_GetDeviceName_Ljava_lang_String_;
     static global::System.Delegate GetGetDeviceNameHandler ()
     {
         if (cb_getDeviceName_GetDeviceName_Ljava_lang_String_ == null)
@@ -276,6 +286,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
         return JNIEnv.NewString (__this.DeviceName);
     }
 
+    static global::System.Delegate? cb_setDeviceName_SetDeviceName_Ljava_lang_String__V;
     static global::System.Delegate GetSetDeviceName_Ljava_lang_String_Handler ()
     {
         if (cb_setDeviceName_SetDeviceName_Ljava_lang_String__V == null)
@@ -320,6 +331,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
         }
     }
 
+    static global::System.Delegate? cb_getDeviceType_GetDeviceType_Lcom_brinotia_lib_types_DeviceType_;
     static global::System.Delegate GetGetDeviceTypeHandler ()
     {
         if (cb_getDeviceType_GetDeviceType_Lcom_brinotia_lib_types_DeviceType_ == null)
@@ -333,6 +345,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
         return JNIEnv.ToLocalJniHandle (__this.DeviceType);
     }
 
+    static global::System.Delegate? cb_setDeviceType_SetDeviceType_Lcom_brinotia_lib_types_DeviceType__V;
     static global::System.Delegate GetSetDeviceType_Lcom_brinotia_lib_types_DeviceType_Handler ()
     {
         if (cb_setDeviceType_SetDeviceType_Lcom_brinotia_lib_types_DeviceType__V == null)
@@ -365,6 +378,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
         }
     }
 
+    static global::System.Delegate? cb_getEngineModel_GetEngineModel_Lcom_brinotia_lib_types_EngineModel_;
     static global::System.Delegate GetGetEngineModelHandler ()
     {
         if (cb_getEngineModel_GetEngineModel_Lcom_brinotia_lib_types_EngineModel_ == null)
@@ -389,6 +403,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
         }
     }
 
+    static global::System.Delegate? cb_getEngineVersion_GetEngineVersion_Ljava_lang_String_;
     static global::System.Delegate GetGetEngineVersionHandler ()
     {
         if (cb_getEngineVersion_GetEngineVersion_Ljava_lang_String_ == null)
@@ -414,6 +429,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
         }
     }
 
+    static global::System.Delegate? cb_getFindReplace_GetFindReplace_Lcom_brinotia_lib_params_FindReplace_;
     static global::System.Delegate GetGetFindReplaceHandler ()
     {
         if (cb_getFindReplace_GetFindReplace_Lcom_brinotia_lib_params_FindReplace_ == null)
@@ -427,6 +443,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
         return JNIEnv.ToLocalJniHandle (__this.FindReplace);
     }
 
+    static global::System.Delegate? cb_setFindReplace_SetFindReplace_Lcom_brinotia_lib_params_FindReplace__V;
     static global::System.Delegate GetSetFindReplace_Lcom_brinotia_lib_params_FindReplace_Handler ()
     {
         if (cb_setFindReplace_SetFindReplace_Lcom_brinotia_lib_params_FindReplace__V == null)
@@ -460,6 +477,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
         }
     }
 
+    static global::System.Delegate? cb_getGs1Ai_GetGs1Ai_Lcom_brinotia_lib_engine_types_GS1AI_;
     static global::System.Delegate GetGetGs1AiHandler ()
     {
         if (cb_getGs1Ai_GetGs1Ai_Lcom_brinotia_lib_engine_types_GS1AI_ == null)
@@ -473,6 +491,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
         return JNIEnv.ToLocalJniHandle (__this.Gs1Ai);
     }
 
+    static global::System.Delegate? cb_setGs1Ai_SetGs1Ai_Lcom_brinotia_lib_engine_types_GS1AI__V;
     static global::System.Delegate GetSetGs1Ai_Lcom_brinotia_lib_engine_types_GS1AI_Handler ()
     {
         if (cb_setGs1Ai_SetGs1Ai_Lcom_brinotia_lib_engine_types_GS1AI__V == null)

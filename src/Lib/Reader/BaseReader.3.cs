@@ -42,6 +42,7 @@ namespace Com.Brinotia.Lib.Reader {
 			}
 		}
 
+		static Delegate? cb_getHidInterCharacterDelay_GetHidInterCharacterDelay_Lcom_brinotia_lib_engine_types_HIDInterCharacterDelay_;
 		/// <summary>
 		/// Creates the delegate that the Java side uses when a Java subclass or the runtime calls
 		/// getHidInterCharacterDelay on a managed instance. The delegate is cached in a static
@@ -70,6 +71,7 @@ namespace Com.Brinotia.Lib.Reader {
 			return JNIEnv.ToLocalJniHandle (__this.HidInterCharacterDelay);
 		}
 
+		static Delegate? cb_setHidInterCharacterDelay_SetHidInterCharacterDelay_Lcom_brinotia_lib_engine_types_HIDInterCharacterDelay__V;
 		static Delegate GetSetHidInterCharacterDelay_Lcom_brinotia_lib_engine_types_HIDInterCharacterDelay_Handler ()
 		{
 			if (cb_setHidInterCharacterDelay_SetHidInterCharacterDelay_Lcom_brinotia_lib_engine_types_HIDInterCharacterDelay__V == null)
@@ -119,6 +121,7 @@ namespace Com.Brinotia.Lib.Reader {
 			}
 		}
 
+		static Delegate? cb_getHidKeyboardCase_GetHidKeyboardCase_Lcom_brinotia_lib_engine_types_HIDKeyboardCase_;
 		/// <summary>
 		/// Creates the cached callback delegate for getHidKeyboardCase. Like the other handler
 		/// getters, it is named in the Register attribute of the matching property accessor, so
@@ -137,6 +140,7 @@ namespace Com.Brinotia.Lib.Reader {
 			return JNIEnv.ToLocalJniHandle (__this.HidKeyboardCase);
 		}
 
+		static Delegate? cb_setHidKeyboardCase_SetHidKeyboardCase_Lcom_brinotia_lib_engine_types_HIDKeyboardCase__V;
 		static Delegate GetSetHidKeyboardCase_Lcom_brinotia_lib_engine_types_HIDKeyboardCase_Handler ()
 		{
 			if (cb_setHidKeyboardCase_SetHidKeyboardCase_Lcom_brinotia_lib_engine_types_HIDKeyboardCase__V == null)
@@ -176,6 +180,7 @@ namespace Com.Brinotia.Lib.Reader {
 			}
 		}
 
+		static Delegate? cb_getHidKeyboardLanguage_GetHidKeyboardLanguage_Lcom_brinotia_lib_engine_types_HIDKeyboardLanguage_;
 		/// <summary>
 		/// Creates the cached callback delegate for getHidKeyboardLanguage.
 		/// </summary>
@@ -192,6 +197,7 @@ namespace Com.Brinotia.Lib.Reader {
 			return JNIEnv.ToLocalJniHandle (__this.HidKeyboardLanguage);
 		}
 
+		static Delegate? cb_setHidKeyboardLanguage_SetHidKeyboardLanguage_Lcom_brinotia_lib_engine_types_HIDKeyboardLanguage__V;
 		static Delegate GetSetHidKeyboardLanguage_Lcom_brinotia_lib_engine_types_HIDKeyboardLanguage_Handler ()
 		{
 			if (cb_setHidKeyboardLanguage_SetHidKeyboardLanguage_Lcom_brinotia_lib_engine_types_HIDKeyboardLanguage__V == null)
@@ -230,6 +236,7 @@ namespace Com.Brinotia.Lib.Reader {
 			}
 		}
 
+		static Delegate? cb_getLastError_GetLastError_Lcom_brinotia_lib_types_ResultCode_;
 		/// <summary>
 		/// Creates the cached callback delegate for getLastError.
 		/// </summary>
@@ -246,6 +253,7 @@ namespace Com.Brinotia.Lib.Reader {
 			return JNIEnv.ToLocalJniHandle (__this.LastError);
 		}
 
+		static Delegate? cb_setLastError_SetLastError_Lcom_brinotia_lib_types_ResultCode__V;
 		static Delegate GetSetLastError_Lcom_brinotia_lib_types_ResultCode_Handler ()
 		{
 			if (cb_setLastError_SetLastError_Lcom_brinotia_lib_types_ResultCode__V == null)
@@ -286,6 +294,7 @@ namespace Com.Brinotia.Lib.Reader {
 			}
 		}
 
+		static Delegate? cb_getLedControl_GetLedControl_Z;
 		/// <summary>
 		/// Creates the callback delegate for a boolean getter. The _Z marshaller returns a JNI
 		/// boolean directly, so no handle management is needed.
@@ -303,6 +312,7 @@ namespace Com.Brinotia.Lib.Reader {
 			return __this.LedControl;
 		}
 
+		static Delegate? cb_setLedControl_SetLedControl_Z_V;
 		static Delegate GetSetLedControl_ZHandler ()
 		{
 			if (cb_setLedControl_SetLedControl_Z_V == null)
@@ -337,6 +347,7 @@ namespace Com.Brinotia.Lib.Reader {
 			}
 		}
 
+		static Delegate? cb_getOperatingMode_GetOperatingMode_Lcom_brinotia_lib_types_OperatingMode_;
 		static Delegate GetGetOperatingModeHandler ()
 		{
 			if (cb_getOperatingMode_GetOperatingMode_Lcom_brinotia_lib_types_OperatingMode_ == null)
@@ -350,6 +361,7 @@ namespace Com.Brinotia.Lib.Reader {
 			return JNIEnv.ToLocalJniHandle (__this.OperatingMode);
 		}
 
+		static Delegate? cb_setOperatingMode_SetOperatingMode_Lcom_brinotia_lib_types_OperatingMode__V;
 		static Delegate GetSetOperatingMode_Lcom_brinotia_lib_types_OperatingMode_Handler ()
 		{
 			if (cb_setOperatingMode_SetOperatingMode_Lcom_brinotia_lib_types_OperatingMode__V == null)
@@ -385,6 +397,7 @@ namespace Com.Brinotia.Lib.Reader {
 			}
 		}
 
+		static Delegate? cb_getPATemperature_GetPATemperature_D;
 		/// <summary>
 		/// Only a getter callback exists for the amplifier temperature, because the Java class
 		/// exposes no setter for it.
@@ -414,6 +427,7 @@ namespace Com.Brinotia.Lib.Reader {
 			}
 		}
 
+		static Delegate? cb_getPATemperatureProtection_GetPATemperatureProtection_I;
 		static Delegate GetGetPATemperatureProtectionHandler ()
 		{
 			if (cb_getPATemperatureProtection_GetPATemperatureProtection_I == null)
@@ -427,6 +441,7 @@ namespace Com.Brinotia.Lib.Reader {
 			return __this.PATemperatureProtection;
 		}
 
+		static Delegate? cb_setPATemperatureProtection_SetPATemperatureProtection_I_V;
 		static Delegate GetSetPATemperatureProtection_IHandler ()
 		{
 			if (cb_setPATemperatureProtection_SetPATemperatureProtection_I_V == null)
@@ -462,6 +477,7 @@ namespace Com.Brinotia.Lib.Reader {
 			}
 		}
 
+		static Delegate? cb_getProtocol_GetProtocol_Lcom_brinotia_lib_protocol_IProtocol_;
 		/// <summary>
 		/// Only a getter callback exists, because Protocol is read-only from managed code.
 		/// </summary>
@@ -491,6 +507,7 @@ namespace Com.Brinotia.Lib.Reader {
 			}
 		}
 
+		static Delegate? cb_getReadMode_GetReadMode_Lcom_brinotia_lib_types_ReadMode_;
 		static Delegate GetGetReadModeHandler ()
 		{
 			if (cb_getReadMode_GetReadMode_Lcom_brinotia_lib_types_ReadMode_ == null)
@@ -504,6 +521,7 @@ namespace Com.Brinotia.Lib.Reader {
 			return JNIEnv.ToLocalJniHandle (__this.ReadMode);
 		}
 
+		static Delegate? cb_setReadMode_SetReadMode_Lcom_brinotia_lib_types_ReadMode__V;
 		static Delegate GetSetReadMode_Lcom_brinotia_lib_types_ReadMode_Handler ()
 		{
 			if (cb_setReadMode_SetReadMode_Lcom_brinotia_lib_types_ReadMode__V == null)

@@ -5,6 +5,7 @@ using Java.Interop;
 namespace Com.Brinotia.Lib.Reader
 {
 	public abstract partial class BaseReader : global::Com.Brinotia.Lib.Transport.Event.IConnectStateEventListener {
+		static Delegate? cb_getRfidModuleFirmware_GetRfidModuleFirmware_Ljava_lang_String_;
 		/// <summary>
 		/// Lazily builds and caches the marshalling delegate that Java calls when a subclass
 		/// overrides getRfidModuleFirmware. The static field keeps the delegate reachable, so the
@@ -51,6 +52,7 @@ namespace Com.Brinotia.Lib.Reader
 			}
 		}
 
+		static Delegate? cb_getRfidModuleSkuType_GetRfidModuleSkuType_Lcom_brinotia_lib_types_SKUType_;
 		/// <summary>
 		/// Same caching pattern as the firmware handler. The delegate is created once per process
 		/// and kept alive by the static field.
@@ -83,6 +85,7 @@ namespace Com.Brinotia.Lib.Reader
 			}
 		}
 
+		static Delegate? cb_getRfidModuleType_GetRfidModuleType_Lcom_brinotia_lib_types_ModuleUHFType_;
 		static Delegate GetGetRfidModuleTypeHandler ()
 		{
 			if (cb_getRfidModuleType_GetRfidModuleType_Lcom_brinotia_lib_types_ModuleUHFType_ == null)
@@ -106,6 +109,7 @@ namespace Com.Brinotia.Lib.Reader
 			}
 		}
 
+		static Delegate? cb_getRfidUhf_GetRfidUhf_Lcom_brinotia_lib_uhf_BaseUHF_;
 		/// <summary>
 		/// Cached delegate backing overrides of getRfidUhf.
 		/// </summary>
@@ -134,6 +138,7 @@ namespace Com.Brinotia.Lib.Reader
 			}
 		}
 
+		static Delegate? cb_getSKU_GetSKU_Lcom_brinotia_lib_types_SKUType_;
 		/// <summary>
 		/// The SKU and RfidModuleSkuType properties bind two separate Java methods even though both
 		/// return SKUType. Each has its own cached delegate.
@@ -161,6 +166,7 @@ namespace Com.Brinotia.Lib.Reader
 			}
 		}
 
+		static Delegate? cb_getScannerIndicator_GetScannerIndicator_Lcom_brinotia_lib_engine_ScannerIndicator_;
 		static Delegate GetGetScannerIndicatorHandler ()
 		{
 			if (cb_getScannerIndicator_GetScannerIndicator_Lcom_brinotia_lib_engine_ScannerIndicator_ == null)
@@ -174,6 +180,7 @@ namespace Com.Brinotia.Lib.Reader
 			return JNIEnv.ToLocalJniHandle (__this.ScannerIndicator);
 		}
 
+		static Delegate? cb_setScannerIndicator_SetScannerIndicator_Lcom_brinotia_lib_engine_ScannerIndicator__V;
 		/// <summary>
 		/// Setter counterpart of the scanner indicator handler. It uses the void-returning,
 		/// one-reference-argument marshaller.
@@ -228,6 +235,7 @@ namespace Com.Brinotia.Lib.Reader
 			}
 		}
 
+		static Delegate? cb_getScreenOffTime_GetScreenOffTime_Lcom_brinotia_lib_reader_params_ScreenOffTime_;
 		static Delegate GetGetScreenOffTimeHandler ()
 		{
 			if (cb_getScreenOffTime_GetScreenOffTime_Lcom_brinotia_lib_reader_params_ScreenOffTime_ == null)
@@ -241,6 +249,7 @@ namespace Com.Brinotia.Lib.Reader
 			return JNIEnv.ToLocalJniHandle (__this.ScreenOffTime);
 		}
 
+		static Delegate? cb_setScreenOffTime_SetScreenOffTime_Lcom_brinotia_lib_reader_params_ScreenOffTime__V;
 		static Delegate GetSetScreenOffTime_Lcom_brinotia_lib_reader_params_ScreenOffTime_Handler ()
 		{
 			if (cb_setScreenOffTime_SetScreenOffTime_Lcom_brinotia_lib_reader_params_ScreenOffTime__V == null)
@@ -282,6 +291,7 @@ namespace Com.Brinotia.Lib.Reader
 			}
 		}
 
+		static Delegate? cb_getSerialNo_GetSerialNo_Ljava_lang_String_;
 		static Delegate GetGetSerialNoHandler ()
 		{
 			if (cb_getSerialNo_GetSerialNo_Ljava_lang_String_ == null)
@@ -305,6 +315,7 @@ namespace Com.Brinotia.Lib.Reader
 			}
 		}
 
+		static Delegate? cb_getSettingByLabel_GetSettingByLabel_Z;
 		/// <summary>
 		/// The boolean getter uses a Z-returning marshaller, so no references are created or freed.
 		/// </summary>
@@ -321,6 +332,7 @@ namespace Com.Brinotia.Lib.Reader
 			return __this.SettingByLabel;
 		}
 
+		static Delegate? cb_setSettingByLabel_SetSettingByLabel_Z_V;
 		static Delegate GetSetSettingByLabel_ZHandler ()
 		{
 			if (cb_setSettingByLabel_SetSettingByLabel_Z_V == null)
@@ -355,6 +367,7 @@ namespace Com.Brinotia.Lib.Reader
 			}
 		}
 
+		static Delegate? cb_getState_GetState_Lcom_brinotia_lib_transport_types_ConnectState_;
 		static Delegate GetGetStateHandler ()
 		{
 			if (cb_getState_GetState_Lcom_brinotia_lib_transport_types_ConnectState_ == null)
@@ -378,6 +391,7 @@ namespace Com.Brinotia.Lib.Reader
 			}
 		}
 
+		static Delegate? cb_getTemperature_GetTemperature_D;
 		/// <summary>
 		/// Temperature is returned as a raw double, so the callback has no reference to manage.
 		/// </summary>
@@ -404,6 +418,7 @@ namespace Com.Brinotia.Lib.Reader
 			}
 		}
 
+		static Delegate? cb_getTemperatureProtectionMode_GetTemperatureProtectionMode_Lcom_brinotia_lib_uhf_types_TemperatureProtectionMode_;
 		static Delegate GetGetTemperatureProtectionModeHandler ()
 		{
 			if (cb_getTemperatureProtectionMode_GetTemperatureProtectionMode_Lcom_brinotia_lib_uhf_types_TemperatureProtectionMode_ == null)
@@ -417,6 +432,7 @@ namespace Com.Brinotia.Lib.Reader
 			return JNIEnv.ToLocalJniHandle (__this.TemperatureProtectionMode);
 		}
 
+		static Delegate? cb_setTemperatureProtectionMode_SetTemperatureProtectionMode_Lcom_brinotia_lib_uhf_types_TemperatureProtectionMode__V;
 		static Delegate GetSetTemperatureProtectionMode_Lcom_brinotia_lib_uhf_types_TemperatureProtectionMode_Handler ()
 		{
 			if (cb_setTemperatureProtectionMode_SetTemperatureProtectionMode_Lcom_brinotia_lib_uhf_types_TemperatureProtectionMode__V == null)
@@ -459,6 +475,7 @@ namespace Com.Brinotia.Lib.Reader
 			}
 		}
 
+		static Delegate? cb_getTime_GetTime_Ljava_util_Date_;
 		static Delegate GetGetTimeHandler ()
 		{
 			if (cb_getTime_GetTime_Ljava_util_Date_ == null)
@@ -472,6 +489,7 @@ namespace Com.Brinotia.Lib.Reader
 			return JNIEnv.ToLocalJniHandle (__this.Time);
 		}
 
+		static Delegate? cb_setTime_SetTime_Ljava_util_Date__V;
 		static Delegate GetSetTime_Ljava_util_Date_Handler ()
 		{
 			if (cb_setTime_SetTime_Ljava_util_Date__V == null)
@@ -515,6 +533,7 @@ namespace Com.Brinotia.Lib.Reader
 			}
 		}
 
+		static Delegate? cb_getTransport_GetTransport_Lcom_brinotia_lib_transport_BaseTransport_;
 		/// <summary>
 		/// Cached delegate for overrides of getTransport.
 		/// </summary>
@@ -542,6 +561,7 @@ namespace Com.Brinotia.Lib.Reader
 			}
 		}
 
+		static Delegate? cb_getVersion_GetVersion_Ljava_lang_String_;
 		/// <summary>
 		/// Cached delegate for overrides of getVersion, which uses the string-returning marshaller.
 		/// </summary>
@@ -569,6 +589,7 @@ namespace Com.Brinotia.Lib.Reader
 			}
 		}
 
+		static Delegate? cb_getVibrator_GetVibrator_Lcom_brinotia_lib_reader_types_VibratorState_;
 		/// <summary>
 		/// Cached delegate for overrides of getVibrator.
 		/// </summary>

@@ -1,9 +1,11 @@
+using System;
 using Android.Runtime;
 
 namespace Com.Brinotia.Lib.Reader;
 
 public abstract partial class BaseReader : global::Java.Lang.Object, global::Com.Brinotia.Lib.Device.IReader, global::Com.Brinotia.Lib.Transport.Event.IConnectStateEventListener
 {
+	static Delegate? cb_getParameter_GetParameter_ILcom_brinotia_lib_types_DeviceParamID_Lcom_brinotia_lib_event_IParameterEventListener__V;
 #pragma warning disable 0169
 	/// <summary>
 	/// Builds the JNI callback delegate for the three-argument getParameter on first use and caches
@@ -95,6 +97,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
 		}
 	}
 
+	static Delegate? cb_getParameters_GetParameters_arrayLcom_brinotia_lib_types_DeviceParamID_Lcom_brinotia_lib_event_IParameterEventListener__V;
 #pragma warning disable 0169
 	static Delegate GetGetParameters_arrayLcom_brinotia_lib_types_DeviceParamID_Lcom_brinotia_lib_event_IParameterEventListener_Handler ()
 	{
@@ -150,6 +153,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
 		}
 	}
 
+	static Delegate? cb_getParameters_GetParameters_IarrayLcom_brinotia_lib_types_DeviceParamID_Lcom_brinotia_lib_event_IParameterEventListener__V;
 #pragma warning disable 0169
 	static Delegate GetGetParameters_IarrayLcom_brinotia_lib_types_DeviceParamID_Lcom_brinotia_lib_event_IParameterEventListener_Handler ()
 	{
@@ -197,6 +201,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
 		}
 	}
 
+	static Delegate? cb_getScannerDataFormat_GetScannerDataFormat_arrayLcom_brinotia_lib_types_ScannerDataFormat_;
 #pragma warning disable 0169
 	static Delegate GetGetScannerDataFormatHandler ()
 	{
@@ -228,6 +233,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
 		return (global::Com.Brinotia.Lib.Types.ScannerDataFormat[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Brinotia.Lib.Types.ScannerDataFormat));
 	}
 
+	static Delegate? cb_getSupportedParameterIds_GetSupportedParameterIds_arrayLcom_brinotia_lib_types_DeviceParamID_;
 #pragma warning disable 0169
 	static Delegate GetGetSupportedParameterIdsHandler ()
 	{
@@ -276,6 +282,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
 		}
 	}
 
+	static Delegate? cb_getSupportedParameters_GetSupportedParameters_arrayLcom_brinotia_lib_params_DeviceParam_;
 #pragma warning disable 0169
 	static Delegate GetGetSupportedParametersHandler ()
 	{
@@ -321,6 +328,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
 		}
 	}
 
+	static Delegate? cb_initReader_InitReader_Z;
 #pragma warning disable 0169
 	static Delegate GetInitReaderHandler ()
 	{
@@ -330,8 +338,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
 	}
 
 	/// <summary>
-	/// Dispatches initReader from Java to the managed override. This file declares no managed
-	/// InitReader with a Register attribute, so only the callback side appears here.
+	/// Dispatches initReader from Java to the managed override.
 	/// </summary>
 	static bool n_InitReader (IntPtr jnienv, IntPtr native__this)
 	{
@@ -340,6 +347,12 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
 	}
 #pragma warning restore 0169
 
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.reader']/class[@name='BaseReader']/method[@name='initReader' and count(parameter)=0]"
+	// initReader has no Java body on BaseReader: each reader model supplies it.
+	[global::Android.Runtime.Register ("initReader", "()Z", "GetInitReaderHandler")]
+	public abstract bool InitReader ();
+
+	static Delegate? cb_listen_Listen_V;
 #pragma warning disable 0169
 	static Delegate GetListenHandler ()
 	{
@@ -366,6 +379,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
 		_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 	}
 
+	static Delegate? cb_onStateChanged_OnStateChanged_Lcom_brinotia_lib_transport_types_ConnectState_Ljava_lang_Object__V;
 #pragma warning disable 0169
 	static Delegate GetOnStateChanged_Lcom_brinotia_lib_transport_types_ConnectState_Ljava_lang_Object_Handler ()
 	{
@@ -388,6 +402,11 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
 	}
 #pragma warning restore 0169
 
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.reader']/class[@name='BaseReader']/method[@name='onStateChanged' and count(parameter)=2 and parameter[1][@type='com.brinotia.lib.transport.types.ConnectState'] and parameter[2][@type='java.lang.Object']]"
+	[global::Android.Runtime.Register ("onStateChanged", "(Lcom/brinotia/lib/transport/types/ConnectState;Ljava/lang/Object;)V", "GetOnStateChanged_Lcom_brinotia_lib_transport_types_ConnectState_Ljava_lang_Object_Handler")]
+	public abstract void OnStateChanged (global::Com.Brinotia.Lib.Transport.Types.ConnectState p0, global::Java.Lang.Object p1);
+
+	static Delegate? cb_reboot_Reboot_Lcom_brinotia_lib_types_ResultCode_;
 #pragma warning disable 0169
 	static Delegate GetRebootHandler ()
 	{
@@ -418,6 +437,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
 		return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.ResultCode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
+	static Delegate? cb_removeListener_RemoveListener_Lcom_brinotia_lib_reader_event_IReaderEventListener__V;
 #pragma warning disable 0169
 	static Delegate GetRemoveListener_Lcom_brinotia_lib_reader_event_IReaderEventListener_Handler ()
 	{
@@ -452,6 +472,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
 		}
 	}
 
+	static Delegate? cb_resetError_ResetError_V;
 #pragma warning disable 0169
 	static Delegate GetResetErrorHandler ()
 	{
@@ -478,6 +499,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
 		_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 	}
 
+	static Delegate? cb_retrieveBatchedData_RetrieveBatchedData_V;
 #pragma warning disable 0169
 	static Delegate GetRetrieveBatchedDataHandler ()
 	{
@@ -504,6 +526,7 @@ public abstract partial class BaseReader : global::Java.Lang.Object, global::Com
 		_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 	}
 
+	static Delegate? cb_setBarcodeEventListener_SetBarcodeEventListener_Lcom_brinotia_lib_event_IBarcodeEventListener__V;
 #pragma warning disable 0169
 	static Delegate GetSetBarcodeEventListener_Lcom_brinotia_lib_event_IBarcodeEventListener_Handler ()
 	{

@@ -1,3 +1,4 @@
+using System;
 using Android.Runtime;
 using Java.Interop;
 
@@ -5,6 +6,7 @@ namespace Com.Brinotia.Lib.Reader;
 
 public abstract partial class BaseReader
 {
+	static Delegate? cb_setDeviceIndicator_SetDeviceIndicator_Lcom_brinotia_lib_params_DeviceIndicator__V;
 #pragma warning disable 0169
 	/// <summary>
 	/// Builds the native callback for setDeviceIndicator once and caches it in a static field, so
@@ -57,6 +59,7 @@ public abstract partial class BaseReader
 		}
 	}
 
+	static Delegate? cb_setDisplayOutput_SetDisplayOutput_Lcom_brinotia_lib_reader_params_DisplayOutput__V;
 #pragma warning disable 0169
 	static Delegate GetSetDisplayOutput_Lcom_brinotia_lib_reader_params_DisplayOutput_Handler ()
 	{
@@ -85,6 +88,7 @@ public abstract partial class BaseReader
 		}
 	}
 
+	static Delegate? cb_setDisplayTags_SetDisplayTags_Lcom_brinotia_lib_reader_params_DisplayTags__V;
 #pragma warning disable 0169
 	static Delegate GetSetDisplayTags_Lcom_brinotia_lib_reader_params_DisplayTags_Handler ()
 	{
@@ -113,6 +117,7 @@ public abstract partial class BaseReader
 		}
 	}
 
+	static Delegate? cb_setFindDevice_SetFindDevice_Lcom_brinotia_lib_reader_params_FindDevice__V;
 #pragma warning disable 0169
 	static Delegate GetSetFindDevice_Lcom_brinotia_lib_reader_params_FindDevice_Handler ()
 	{
@@ -141,6 +146,7 @@ public abstract partial class BaseReader
 		}
 	}
 
+	static Delegate? cb_setInventoryDataFormat_SetInventoryDataFormat_arrayLcom_brinotia_lib_types_InventoryDataFormat__V;
 #pragma warning disable 0169
 	static Delegate GetSetInventoryDataFormat_arrayLcom_brinotia_lib_types_InventoryDataFormat_Handler ()
 	{
@@ -190,6 +196,7 @@ public abstract partial class BaseReader
 		}
 	}
 
+	static Delegate? cb_setKeyFunction_SetKeyFunction_Lcom_brinotia_lib_params_TriggerKeyStatus__V;
 #pragma warning disable 0169
 	static Delegate GetSetKeyFunction_Lcom_brinotia_lib_params_TriggerKeyStatus_Handler ()
 	{
@@ -218,6 +225,7 @@ public abstract partial class BaseReader
 		}
 	}
 
+	static Delegate? cb_setParameter_SetParameter_Lcom_brinotia_lib_params_DeviceParam_Lcom_brinotia_lib_event_IParameterEventListener__V;
 #pragma warning disable 0169
 	/// <summary>
 	/// Two-argument setParameter; the action type has four slots because JNI prepends the
@@ -253,6 +261,7 @@ public abstract partial class BaseReader
 		}
 	}
 
+	static Delegate? cb_setParameter_SetParameter_ILcom_brinotia_lib_params_DeviceParam_Lcom_brinotia_lib_event_IParameterEventListener__V;
 #pragma warning disable 0169
 	/// <summary>
 	/// The id overload takes a Java int, so that slot is a plain int, not a handle, in the action
@@ -294,6 +303,7 @@ public abstract partial class BaseReader
 		}
 	}
 
+	static Delegate? cb_setParameters_SetParameters_arrayLcom_brinotia_lib_params_DeviceParam_Lcom_brinotia_lib_event_IParameterEventListener__V;
 #pragma warning disable 0169
 	/// <summary>
 	/// Batched variant; the parameter array is marshalled element by element, unlike the
@@ -344,6 +354,7 @@ public abstract partial class BaseReader
 		}
 	}
 
+	static Delegate? cb_setParameters_SetParameters_IarrayLcom_brinotia_lib_params_DeviceParam_Lcom_brinotia_lib_event_IParameterEventListener__V;
 #pragma warning disable 0169
 	/// <summary>
 	/// Same as the batched overload above with a leading int id, hence five action slots.
@@ -386,6 +397,7 @@ public abstract partial class BaseReader
 		}
 	}
 
+	static Delegate? cb_setRfidEventListener_SetRfidEventListener_Lcom_brinotia_lib_event_IRfidEventListener__V;
 #pragma warning disable 0169
 	/// <summary>
 	/// The listener registered here is held by the Java side; the managed object stays reachable
@@ -418,6 +430,7 @@ public abstract partial class BaseReader
 		}
 	}
 
+	static Delegate? cb_setScannerDataFormat_SetScannerDataFormat_arrayLcom_brinotia_lib_types_ScannerDataFormat__V;
 #pragma warning disable 0169
 	/// <summary>
 	/// Scanner formats use the same array marshalling as the inventory formats: read from Java,

@@ -34,6 +34,7 @@ namespace Com.Brinotia.Lib.Reader {
 			}
 		}
 
+		static Delegate? cb_stagingReset_StagingReset_V;
 #pragma warning disable 0169
 		/// <summary>
 		/// Creates the JNI callback delegate once and caches it in a static field so the same
@@ -75,6 +76,7 @@ namespace Com.Brinotia.Lib.Reader {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate? cb_startDecode_StartDecode_V;
 #pragma warning disable 0169
 		static Delegate GetStartDecodeHandler ()
 		{
@@ -101,6 +103,7 @@ namespace Com.Brinotia.Lib.Reader {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate? cb_stopDecode_StopDecode_V;
 #pragma warning disable 0169
 		static Delegate GetStopDecodeHandler ()
 		{
@@ -127,6 +130,7 @@ namespace Com.Brinotia.Lib.Reader {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
+		static Delegate? cb_triggerAccessResultEvent_TriggerAccessResultEvent_Lcom_brinotia_lib_uhf_BaseUHF_Lcom_brinotia_lib_uhf_params_TagAccessResult__V;
 #pragma warning disable 0169
 		static Delegate GetTriggerAccessResultEvent_Lcom_brinotia_lib_uhf_BaseUHF_Lcom_brinotia_lib_uhf_params_TagAccessResult_Handler ()
 		{
@@ -173,6 +177,7 @@ namespace Com.Brinotia.Lib.Reader {
 			}
 		}
 
+		static Delegate? cb_triggerActionChangedEvent_TriggerActionChangedEvent_Lcom_brinotia_lib_types_ResultCode_Lcom_brinotia_lib_types_ActionState_Ljava_lang_Object__V;
 #pragma warning disable 0169
 		static Delegate GetTriggerActionChangedEvent_Lcom_brinotia_lib_types_ResultCode_Lcom_brinotia_lib_types_ActionState_Ljava_lang_Object_Handler ()
 		{
@@ -217,6 +222,7 @@ namespace Com.Brinotia.Lib.Reader {
 			}
 		}
 
+		static Delegate? cb_triggerAntennaStatusEvent_TriggerAntennaStatusEvent_Lcom_brinotia_lib_params_AntennaStatusEventArgs_Ljava_lang_Object__V;
 #pragma warning disable 0169
 		static Delegate GetTriggerAntennaStatusEvent_Lcom_brinotia_lib_params_AntennaStatusEventArgs_Ljava_lang_Object_Handler ()
 		{
@@ -252,6 +258,7 @@ namespace Com.Brinotia.Lib.Reader {
 			}
 		}
 
+		static Delegate? cb_triggerBarcodeDataEvent_TriggerBarcodeDataEvent_Lcom_brinotia_lib_event_params_BarcodeEventArgs__V;
 #pragma warning disable 0169
 		static Delegate GetTriggerBarcodeDataEvent_Lcom_brinotia_lib_event_params_BarcodeEventArgs_Handler ()
 		{
@@ -284,6 +291,7 @@ namespace Com.Brinotia.Lib.Reader {
 			}
 		}
 
+		static Delegate? cb_triggerBatchDataEvent_TriggerBatchDataEvent_Lcom_brinotia_lib_types_BatchDataStatus_Ljava_lang_Object__V;
 #pragma warning disable 0169
 		static Delegate GetTriggerBatchDataEvent_Lcom_brinotia_lib_types_BatchDataStatus_Ljava_lang_Object_Handler ()
 		{
@@ -319,6 +327,7 @@ namespace Com.Brinotia.Lib.Reader {
 			}
 		}
 
+		static Delegate? cb_triggerBatteryStateEvent_TriggerBatteryStateEvent_ILjava_lang_Object__V;
 #pragma warning disable 0169
 		static Delegate GetTriggerBatteryStateEvent_ILjava_lang_Object_Handler ()
 		{
@@ -355,6 +364,7 @@ namespace Com.Brinotia.Lib.Reader {
 			}
 		}
 
+		static Delegate? cb_triggerConnectStateChangedEvent_TriggerConnectStateChangedEvent_Lcom_brinotia_lib_transport_types_ConnectState_Ljava_lang_Object__V;
 #pragma warning disable 0169
 		static Delegate GetTriggerConnectStateChangedEvent_Lcom_brinotia_lib_transport_types_ConnectState_Ljava_lang_Object_Handler ()
 		{
@@ -391,6 +401,7 @@ namespace Com.Brinotia.Lib.Reader {
 			}
 		}
 
+		static Delegate? cb_triggerFirmwareUpdateEvent_TriggerFirmwareUpdateEvent_Lcom_brinotia_lib_types_FirmwareUpdateState_ILjava_lang_Object__V;
 #pragma warning disable 0169
 		static Delegate GetTriggerFirmwareUpdateEvent_Lcom_brinotia_lib_types_FirmwareUpdateState_ILjava_lang_Object_Handler ()
 		{
@@ -430,6 +441,7 @@ namespace Com.Brinotia.Lib.Reader {
 			}
 		}
 
+		static Delegate? cb_triggerKeyChangedEvent_TriggerKeyChangedEvent_Lcom_brinotia_lib_reader_types_KeyType_Lcom_brinotia_lib_reader_types_KeyState_Ljava_lang_Object__V;
 #pragma warning disable 0169
 		static Delegate GetTriggerKeyChangedEvent_Lcom_brinotia_lib_reader_types_KeyType_Lcom_brinotia_lib_reader_types_KeyState_Ljava_lang_Object_Handler ()
 		{

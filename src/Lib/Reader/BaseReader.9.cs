@@ -16,6 +16,7 @@ namespace Com.Brinotia.Lib.Reader
 			return new Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor (this);
 		}
 
+		WeakReference? weak_implementor_SetBarcodeEventListener;
 		public event global::System.EventHandler<Com.Brinotia.Lib.Event.BarcodeEventEventArgs> BarcodeEvent {
 			add {
 				// All handlers of this event share one Java listener. The first subscriber creates
@@ -43,6 +44,7 @@ namespace Com.Brinotia.Lib.Reader
 			return new Com.Brinotia.Lib.Event.IBarcodeEventListenerImplementor (this);
 		}
 
+		WeakReference? weak_implementor_SetRfidEventListener;
 		public event global::System.EventHandler<Com.Brinotia.Lib.Event.AccessResultEventArgs> AccessResult {
 			add {
 				// AccessResult and ReadTag share one Java RFID listener through
@@ -114,6 +116,7 @@ namespace Com.Brinotia.Lib.Reader
 		}
 
 
+		static Delegate? cb_triggerLBTStatusEvent_TriggerLBTStatusEvent_Lcom_brinotia_lib_params_LBTStatusEventArgs_Ljava_lang_Object__V;
 #pragma warning disable 0169
 		/// <summary>
 		/// Looked up by name through the Register attribute on TriggerLBTStatusEvent when a managed
@@ -158,6 +161,7 @@ namespace Com.Brinotia.Lib.Reader
 		}
 
 
+		static Delegate? cb_triggerNotificationStateEvent_TriggerNotificationStateEvent_Lcom_brinotia_lib_reader_types_NotificationState_Ljava_lang_Object__V;
 #pragma warning disable 0169
 		static Delegate GetTriggerNotificationStateEvent_Lcom_brinotia_lib_reader_types_NotificationState_Ljava_lang_Object_Handler ()
 		{
@@ -190,6 +194,7 @@ namespace Com.Brinotia.Lib.Reader
 		}
 
 
+		static Delegate? cb_triggerReadTagEvent_TriggerReadTagEvent_Lcom_brinotia_lib_uhf_BaseUHF_Lcom_brinotia_lib_uhf_params_TagExtParam__V;
 #pragma warning disable 0169
 		static Delegate GetTriggerReadTagEvent_Lcom_brinotia_lib_uhf_BaseUHF_Lcom_brinotia_lib_uhf_params_TagExtParam_Handler ()
 		{
@@ -224,6 +229,7 @@ namespace Com.Brinotia.Lib.Reader
 		}
 
 
+		static Delegate? cb_triggerTemperatureStateEvent_TriggerTemperatureStateEvent_DLjava_lang_Object__V;
 #pragma warning disable 0169
 		static Delegate GetTriggerTemperatureStateEvent_DLjava_lang_Object_Handler ()
 		{
@@ -260,6 +266,7 @@ namespace Com.Brinotia.Lib.Reader
 		}
 
 
+		static Delegate? cb_unpairBluetooth_UnpairBluetooth_V;
 #pragma warning disable 0169
 		static Delegate GetUnpairBluetoothHandler ()
 		{

@@ -12,6 +12,68 @@ namespace Com.Brinotia.Lib.Reader {
 	///  It defines all operation actioned through Reader.
 	/// </remarks>
 	public abstract partial class BaseReader : global::Java.Lang.Object, global::Com.Brinotia.Lib.Device.IReader, global::Com.Brinotia.Lib.Transport.Event.IConnectStateEventListener {
+		/// <summary>
+		/// Used by the runtime to wrap a Java object that already exists, and by the reader
+		/// subclasses' constructors, which pass a zero handle and then create the Java object.
+		/// </summary>
+		protected BaseReader (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.reader']/class[@name='BaseReader']/method[@name='getAction' and count(parameter)=0]"
+		public virtual unsafe global::Com.Brinotia.Lib.Types.ActionState? Action {
+			[global::Android.Runtime.Register ("getAction", "()Lcom/brinotia/lib/types/ActionState;", "GetGetActionHandler")]
+			get {
+				const string __id = "getAction.()Lcom/brinotia/lib/types/ActionState;";
+
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.ActionState> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[global::Android.Runtime.Register ("setAction", "(Lcom/brinotia/lib/types/ActionState;)V", "GetSetAction_Lcom_brinotia_lib_types_ActionState_Handler")]
+			set {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				const string __id = "setAction.(Lcom/brinotia/lib/types/ActionState;)V";
+				try {
+
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		static Delegate? cb_getAction_GetAction_Lcom_brinotia_lib_types_ActionState_;
+#pragma warning disable 0169
+		static Delegate GetGetActionHandler ()
+		{
+			if (cb_getAction_GetAction_Lcom_brinotia_lib_types_ActionState_ == null)
+				cb_getAction_GetAction_Lcom_brinotia_lib_types_ActionState_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetAction);
+			return cb_getAction_GetAction_Lcom_brinotia_lib_types_ActionState_;
+		}
+
+		static IntPtr n_GetAction (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Brinotia.Lib.Reader.BaseReader __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Reader.BaseReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.Action);
+		}
+#pragma warning restore 0169
+
+		static Delegate? cb_setAction_SetAction_Lcom_brinotia_lib_types_ActionState__V;
+#pragma warning disable 0169
+		static Delegate GetSetAction_Lcom_brinotia_lib_types_ActionState_Handler ()
+		{
+			if (cb_setAction_SetAction_Lcom_brinotia_lib_types_ActionState__V == null)
+				cb_setAction_SetAction_Lcom_brinotia_lib_types_ActionState__V = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetAction_Lcom_brinotia_lib_types_ActionState_);
+			return cb_setAction_SetAction_Lcom_brinotia_lib_types_ActionState__V;
+		}
+
+		static void n_SetAction_Lcom_brinotia_lib_types_ActionState_ (IntPtr jnienv, IntPtr native__this, IntPtr native_action)
+		{
+			global::Com.Brinotia.Lib.Reader.BaseReader __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Reader.BaseReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Brinotia.Lib.Types.ActionState? action = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.ActionState> (native_action, JniHandleOwnership.DoNotTransfer);
+			__this.Action = action;
+		}
+#pragma warning restore 0169
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.reader']/class[@name='BaseReader']/method[@name='getAddress' and count(parameter)=0]"
 		public virtual unsafe string? Address {
 			[global::Android.Runtime.Register ("getAddress", "()Ljava/lang/String;", "GetGetAddressHandler")]

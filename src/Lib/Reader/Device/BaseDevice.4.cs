@@ -3,7 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Brinotia.Lib.Reader.Device {
-	[global::Android.Runtime.Register ("com/brinotia/lib/reader/device/BaseDevice", DoNotGenerateAcw=true)]
 	public abstract partial class BaseDevice : global::Java.Lang.Object {
 
 

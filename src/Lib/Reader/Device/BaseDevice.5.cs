@@ -6,8 +6,6 @@ using Java.Interop;
 
 namespace Com.Brinotia.Lib.Reader.Device
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.brinotia.lib.reader.device']/class[@name='BaseDevice']"
-	[global::Android.Runtime.Register ("com/brinotia/lib/reader/device/BaseDevice", DoNotGenerateAcw=true)]
 	public abstract partial class BaseDevice : global::Java.Lang.Object {
 #pragma warning disable 0169
 		static void n_SetVibrator_Lcom_brinotia_lib_reader_types_VibratorState_ (IntPtr jnienv, IntPtr native__this, IntPtr native_vibrator)

@@ -36,7 +36,7 @@ namespace Com.Brinotia.Lib.Reader.Event
         /// The base call passes a zero handle, so the Java peer is created below instead of
         /// wrapping an existing one.
         /// </summary>
-        public IReaderEventListenerImplementor(object? sender)
+        public unsafe IReaderEventListenerImplementor(object? sender)
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // If a handle is already set, creation is skipped and sender is left unassigned.
@@ -60,7 +60,7 @@ namespace Com.Brinotia.Lib.Reader.Event
         /// Called from Java when the reader reports antenna status. It does nothing unless a
         /// handler is attached.
         /// </summary>
-        public void OnAntennaStatus(Com.Brinotia.Lib.Reader.Event.BaseReader p0, Com.Brinotia.Lib.Params.AntennaStatusEventArgs p1, Java.Lang.Object p2)
+        public void OnAntennaStatus(Com.Brinotia.Lib.Reader.BaseReader p0, Com.Brinotia.Lib.Params.AntennaStatusEventArgs p1, Java.Lang.Object p2)
         {
             // The field is read twice, once in the check and once in the call, so clearing it from
             // another thread in between could cause a null call.
@@ -74,13 +74,13 @@ namespace Com.Brinotia.Lib.Reader.Event
                 OnBatchDataEventHandler(this.sender, new BatchDataEventEventArgs(p0, p1, p2));
         }
 
-        public void OnFirmwareUpdateProgress(Com.Brinotia.Lib.Reader.Event.BaseReader p0, Com.Brinotia.Lib.Params.FirmwareUpdateEventArgs p1, Java.Lang.Object p2)
+        public void OnFirmwareUpdateProgress(Com.Brinotia.Lib.Reader.BaseReader p0, Com.Brinotia.Lib.Params.FirmwareUpdateEventArgs p1, Java.Lang.Object p2)
         {
             if (OnFirmwareUpdateProgressHandler != null)
                 OnFirmwareUpdateProgressHandler(this.sender, new FirmwareUpdateProgressEventArgs(p0, p1, p2));
         }
 
-        public void OnLBTStatus(Com.Brinotia.Lib.Reader.Event.BaseReader p0, Com.Brinotia.Lib.Params.LBTStatusEventArgs p1, Java.Lang.Object p2)
+        public void OnLBTStatus(Com.Brinotia.Lib.Reader.BaseReader p0, Com.Brinotia.Lib.Params.LBTStatusEventArgs p1, Java.Lang.Object p2)
         {
             if (OnLBTStatusHandler != null)
                 OnLBTStatusHandler(this.sender, new LBTStatusEventArgs(p0, p1, p2));
@@ -96,19 +96,19 @@ namespace Com.Brinotia.Lib.Reader.Event
                 OnNotificationStateHandler(this.sender, new NotificationStateEventArgs(p0, p1));
         }
 
-        public void OnReaderActionChanged(Com.Brinotia.Lib.Reader.Event.BaseReader p0, Com.Brinotia.Lib.Types.ResultCode p1, Com.Brinotia.Lib.Types.ActionState p2, Java.Lang.Object p3)
+        public void OnReaderActionChanged(Com.Brinotia.Lib.Reader.BaseReader p0, Com.Brinotia.Lib.Types.ResultCode p1, Com.Brinotia.Lib.Types.ActionState p2, Java.Lang.Object p3)
         {
             if (OnReaderActionChangedHandler != null)
                 OnReaderActionChangedHandler(this.sender, new ReaderActionChangedEventArgs(p0, p1, p2, p3));
         }
 
-        public void OnReaderBatteryState(Com.Brinotia.Lib.Reader.Event.BaseReader p0, int p1, Java.Lang.Object p2)
+        public void OnReaderBatteryState(Com.Brinotia.Lib.Reader.BaseReader p0, int p1, Java.Lang.Object p2)
         {
             if (OnReaderBatteryStateHandler != null)
                 OnReaderBatteryStateHandler(this.sender, new ReaderBatteryStateEventArgs(p0, p1, p2));
         }
 
-        public void OnReaderKeyChanged(Com.Brinotia.Lib.Reader.Event.BaseReader p0, Com.Brinotia.Lib.Reader.Types.KeyType p1, Com.Brinotia.Lib.Reader.Types.KeyState p2, Java.Lang.Object p3)
+        public void OnReaderKeyChanged(Com.Brinotia.Lib.Reader.BaseReader p0, Com.Brinotia.Lib.Reader.Types.KeyType p1, Com.Brinotia.Lib.Reader.Types.KeyState p2, Java.Lang.Object p3)
         {
             if (OnReaderKeyChangedHandler != null)
                 OnReaderKeyChangedHandler(this.sender, new ReaderKeyChangedEventArgs(p0, p1, p2, p3));
@@ -120,7 +120,7 @@ namespace Com.Brinotia.Lib.Reader.Event
                 OnReaderStateChangedHandler(this.sender, new ReaderStateChangedEventArgs(p0, p1, p2));
         }
 
-        public void OnReaderTemperatureState(Com.Brinotia.Lib.Reader.Event.BaseReader p0, double p1, Java.Lang.Object p2)
+        public void OnReaderTemperatureState(Com.Brinotia.Lib.Reader.BaseReader p0, double p1, Java.Lang.Object p2)
         {
             if (OnReaderTemperatureStateHandler != null)
                 OnReaderTemperatureStateHandler(this.sender, new ReaderTemperatureStateEventArgs(p0, p1, p2));
