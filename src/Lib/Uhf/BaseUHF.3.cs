@@ -7,7 +7,6 @@ using Java.Interop;
 namespace Com.Brinotia.Lib.Uhf {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brinotia.lib.uhf']/class[@name='BaseUHF']"
-	[global::Android.Runtime.Register ("com/brinotia/lib/uhf/BaseUHF", DoNotGenerateAcw=true)]
 	#pragma warning disable CA1711
 	public abstract partial class BaseUHF : global::Java.Lang.Object {
 		

@@ -5,7 +5,6 @@ using Java.Interop;
 
 namespace Com.Brinotia.Lib.Uhf {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brinotia.lib.uhf']/class[@name='BaseUHF']"
-	[global::Android.Runtime.Register ("com/brinotia/lib/uhf/BaseUHF", DoNotGenerateAcw=true)]
 	public abstract partial class BaseUHF : global::Java.Lang.Object {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.uhf']/class[@name='BaseUHF']/method[@name='authenticate' and count(parameter)=1 and parameter[1][@type='com.brinotia.lib.uhf.params.AuthenticateParam']]"
 		[Register ("authenticate", "(Lcom/brinotia/lib/uhf/params/AuthenticateParam;)V", "GetAuthenticate_Lcom_brinotia_lib_uhf_params_AuthenticateParam_Handler")]

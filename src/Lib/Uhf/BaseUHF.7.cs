@@ -13,7 +13,7 @@ namespace Com.Brinotia.Lib.Uhf
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.uhf']/class[@name='BaseUHF']/method[@name='supportedGlobalBand' and count(parameter)=0]"
 		[Register ("supportedGlobalBand", "()[Lcom/brinotia/lib/uhf/types/GlobalBandType;", "GetSupportedGlobalBandHandler")]
-		public virtual global::Com.Brinotia.Lib.Uhf.Types.GlobalBandType[] SupportedGlobalBand ()
+		public virtual unsafe global::Com.Brinotia.Lib.Uhf.Types.GlobalBandType[] SupportedGlobalBand ()
 		{
 			// The __id string must match the Java name and JNI signature exactly, because the
 			// method is looked up by it at run time. A mismatch fails only when the method is

@@ -11,7 +11,7 @@ namespace Com.Brinotia.Lib.Uhf.Impinj {
 	/// exists in the bound library.
 	/// </summary>
 	[Register ("com/brinotia/lib/uhf/impinj/UHFUTE7180", DoNotGenerateAcw=true)]
-	public class UHFUTE7180 : global::Com.Brinotia.Lib.Uhf.Impinj.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
+	public class UHFUTE7180 : global::Com.Brinotia.Lib.Uhf.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
 		/// <summary>
 		/// Resolves the Java class and caches its method IDs for every call made through this type.
 		/// </summary>

@@ -6,7 +6,7 @@ namespace Com.Brinotia.Lib.Uhf.Stseries;
 
 // Metadata.xml XPath class reference: path="/api/package[@name='com.brinotia.lib.uhf.stseries']/class[@name='UHFST25RU3993']"
 [global::Android.Runtime.Register ("com/brinotia/lib/uhf/stseries/UHFST25RU3993", DoNotGenerateAcw=true)]
-public class UHFST25RU3993 : global::Com.Brinotia.Lib.Uhf.Stseries.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
+public class UHFST25RU3993 : global::Com.Brinotia.Lib.Uhf.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
 	/// <summary>
 	/// This binds the class to its Java name. Every method id below is looked up against this Java
 	/// class, so the string must match the Java package and class exactly.

@@ -8,7 +8,7 @@ namespace Com.Brinotia.Lib.Uhf.Module.Impinj
     /// already exists, so no Java callable wrapper is generated for it.
     /// </summary>
     [global::Android.Runtime.Register("com/brinotia/lib/uhf/module/impinj/ModuleUHFRM100", DoNotGenerateAcw = true)]
-    public class ModuleUHFRM100 : global::Com.Brinotia.Lib.Uhf.Module.Impinj.BaseModuleUHF
+    public class ModuleUHFRM100 : global::Com.Brinotia.Lib.Uhf.Module.BaseModuleUHF
     {
         /// <summary>
         /// Java class handle taken from the shared peer member table. It hides the base class's

@@ -7,7 +7,7 @@ namespace Com.Brinotia.Lib.Uhf.Module.Impinj
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brinotia.lib.uhf.module.impinj']/class[@name='ModuleUHFUTE7180']"
 	[global::Android.Runtime.Register("com/brinotia/lib/uhf/module/impinj/ModuleUHFUTE7180", DoNotGenerateAcw=true)]
-	public class ModuleUHFUTE7180 : global::Com.Brinotia.Lib.Uhf.Module.Impinj.BaseModuleUHF
+	public class ModuleUHFUTE7180 : global::Com.Brinotia.Lib.Uhf.Module.BaseModuleUHF
 	{
 		/// <summary>
 		/// Caches JNI method and field lookups for the Java peer class. Every property and method
