@@ -4,7 +4,6 @@ using Com.Brinotia.Lib.Engine;
 using Com.Brinotia.Lib.Engine.Types;
 using Com.Brinotia.Lib.Params;
 using Com.Brinotia.Lib.Reader.Params;
-using Com.Brinotia.Lib.Tag;
 using Com.Brinotia.Lib.Transport.Event;
 using Com.Brinotia.Lib.Types;
 using Java.Interop;
