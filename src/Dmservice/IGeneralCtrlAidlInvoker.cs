@@ -1,4 +1,3 @@
-#if ANDROID
 using System;
 using Android.OS;
 using Android.Runtime;
@@ -282,4 +281,3 @@ namespace Com.Brinotia.Dmservice
 		}
 	}
 }
-#endif

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Brinotia.Dmservice {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.brinotia.dmservice']/interface[@name='PogoCtrlAidl.INfcCtrlAidl']"
@@ -143,7 +144,7 @@ namespace Com.Brinotia.Dmservice {
 				const string __id = "setNfcAdapter.(Z)Landroid/os/Bundle;";
 
 				// One argument slot on the stack keeps this call free of heap allocation.
-				Span<global::Java.Interop.JniArgumentValue> __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue (enabled);
 				// Virtual dispatch lets a Java subclass override run. A managed override skips
 				// this body entirely.
@@ -278,7 +279,7 @@ namespace Com.Brinotia.Dmservice {
 				// connection. A null binder is passed through to Java unchanged.
 				const string __id = "asInterface.(Landroid/os/IBinder;)Lcom/brinotia/dmservice/INfcCtrlAidl;";
 				try {
-					Span<global::Java.Interop.JniArgumentValue> __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 					__args [0] = new global::Java.Interop.JniArgumentValue (obj);
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Dmservice.INfcCtrlAidl> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -321,7 +322,7 @@ namespace Com.Brinotia.Dmservice {
 			{
 				const string __id = "onTransact.(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z";
 				try {
-					Span<global::Java.Interop.JniArgumentValue> __args = stackalloc global::Java.Interop.JniArgumentValue [4];
+					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [4];
 					__args [0] = new global::Java.Interop.JniArgumentValue (code);
 					__args [1] = new global::Java.Interop.JniArgumentValue (data);
 					__args [2] = new global::Java.Interop.JniArgumentValue (reply);
@@ -343,7 +344,7 @@ namespace Com.Brinotia.Dmservice {
 			{
 				const string __id = "setDefaultImpl.(Lcom/brinotia/dmservice/INfcCtrlAidl;)Z";
 				try {
-					Span<global::Java.Interop.JniArgumentValue> __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 					__args [0] = new global::Java.Interop.JniArgumentValue (impl);
 					// This is a static call, so no instance is passed, only the argument slot.
 					return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
@@ -418,7 +419,7 @@ namespace Com.Brinotia.Dmservice {
 			{
 				const string __id = "setNfcAdapter.(Z)Landroid/os/Bundle;";
 
-				Span<global::Java.Interop.JniArgumentValue> __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue (enabled);
 				// There is no managed body to run, so the call always goes to the Java object's
 				// own implementation.
@@ -495,7 +496,7 @@ namespace Com.Brinotia.Dmservice {
 		{
 			const string __id = "setNfcAdapter.(Z)Landroid/os/Bundle;";
 
-			Span<global::Java.Interop.JniArgumentValue> __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			__args [0] = new global::Java.Interop.JniArgumentValue (enabled);
 			// The abstract-method invoke dispatches on the Java object, whatever class actually
 			// implements the interface.

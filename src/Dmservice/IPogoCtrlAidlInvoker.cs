@@ -25,7 +25,7 @@ namespace Com.Brinotia.Dmservice {
 		}
 #pragma warning restore 0169
 
-		public global::Android.OS.Bundle? GunStatus {
+		public unsafe global::Android.OS.Bundle? GunStatus {
 			get {
 				// The id is method name plus JNI signature; it must match the Java interface
 				// exactly or the lookup fails at call time.
@@ -51,7 +51,7 @@ namespace Com.Brinotia.Dmservice {
 		}
 #pragma warning restore 0169
 
-		public global::Android.OS.Bundle? UartPath {
+		public unsafe global::Android.OS.Bundle? UartPath {
 			get {
 				const string __id = "getUartPath.()Landroid/os/Bundle;";
 				var __rm = _members_com_brinotia_dmservice_IPogoCtrlAidl.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);

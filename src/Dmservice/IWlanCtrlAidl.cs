@@ -1976,7 +1976,7 @@ namespace Com.Brinotia.Dmservice {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/brinotia/dmservice/IWlanCtrlAidl$Stub", typeof (StubInvoker));
 
 
-			public override global::Android.OS.Bundle? ConnectedProfile {
+			public override unsafe global::Android.OS.Bundle? ConnectedProfile {
 				// metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.dmservice']/interface[@name='IWlanCtrlAidl.Stub']/method[@name='getConnectedProfile' and count(parameter)=0]"
 				[Register ("getConnectedProfile", "()Landroid/os/Bundle;", "GetGetConnectedProfileHandler")]
 				get {
@@ -1993,7 +1993,7 @@ namespace Com.Brinotia.Dmservice {
 				}
 			}
 
-			public override global::Android.OS.Bundle? WLANConnectState {
+			public override unsafe global::Android.OS.Bundle? WLANConnectState {
 				// metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.dmservice']/interface[@name='IWlanCtrlAidl.Stub']/method[@name='getWLANConnectState' and count(parameter)=0]"
 				[Register ("getWLANConnectState", "()Landroid/os/Bundle;", "GetGetWLANConnectStateHandler")]
 				get {
@@ -2007,7 +2007,7 @@ namespace Com.Brinotia.Dmservice {
 				}
 			}
 
-			public override global::Android.OS.Bundle? WLANIpAddress {
+			public override unsafe global::Android.OS.Bundle? WLANIpAddress {
 				// metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.dmservice']/interface[@name='IWlanCtrlAidl.Stub']/method[@name='getWLANIpAddress' and count(parameter)=0]"
 				[Register ("getWLANIpAddress", "()Landroid/os/Bundle;", "GetGetWLANIpAddressHandler")]
 				get {
@@ -2021,7 +2021,7 @@ namespace Com.Brinotia.Dmservice {
 				}
 			}
 
-			public override global::Android.OS.Bundle? WLANMACAddress {
+			public override unsafe global::Android.OS.Bundle? WLANMACAddress {
 				// metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.dmservice']/interface[@name='IWlanCtrlAidl.Stub']/method[@name='getWLANMACAddress' and count(parameter)=0]"
 				[Register ("getWLANMACAddress", "()Landroid/os/Bundle;", "GetGetWLANMACAddressHandler")]
 				get {
@@ -2035,7 +2035,7 @@ namespace Com.Brinotia.Dmservice {
 				}
 			}
 
-			public override global::Android.OS.Bundle? WLANSignalStrength {
+			public override unsafe global::Android.OS.Bundle? WLANSignalStrength {
 				// metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.dmservice']/interface[@name='IWlanCtrlAidl.Stub']/method[@name='getWLANSignalStrength' and count(parameter)=0]"
 				[Register ("getWLANSignalStrength", "()Landroid/os/Bundle;", "GetGetWLANSignalStrengthHandler")]
 				get {
