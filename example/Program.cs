@@ -8,6 +8,9 @@ foreach (var element in page.GetVisualTreeDescendants())
         case Label label:
             Console.WriteLine(label.Text);
             break;
+        case Button button:
+            Console.WriteLine($"[{button.Text}]");
+            break;
         case Picker picker:
             foreach (var item in picker.ItemsSource)
                 Console.WriteLine($"  {item}");

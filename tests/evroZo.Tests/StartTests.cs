@@ -3,6 +3,7 @@ using Xunit;
 
 namespace evroZo.Tests;
 
+[Collection(nameof(PlatformHost))]
 public class StartTests
 {
     [Fact]
