@@ -1,5 +1,5 @@
-// Stand-in: the interface that IDevelopmentSettingCtrlAidlInvoker.cs implements, written from that caller
-// in the style of the interfaces beside it, with only the member it uses.
+// Binding of the service's Java interface com.brinotia.dmservice.IDevelopmentSettingCtrlAidl, written
+// from its Invoker: only the member it implements.
 using Android.Runtime;
 
 namespace Com.Brinotia.Dmservice;

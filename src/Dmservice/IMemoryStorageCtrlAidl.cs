@@ -1,5 +1,5 @@
-// Stand-in: the interface that IMemoryStorageCtrlAidlInvoker.cs implements, written from that caller in
-// the style of the interfaces beside it, with only the members it uses.
+// Binding of the service's Java interface com.brinotia.dmservice.IMemoryStorageCtrlAidl, written from
+// its Invoker: only the members it implements.
 using Android.Runtime;
 
 namespace Com.Brinotia.Dmservice;

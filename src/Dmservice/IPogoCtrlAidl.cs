@@ -1,5 +1,5 @@
-// Stand-in: the interface that IPogoCtrlAidlInvoker.cs implements and PogoCtrlAidl.cs points to, written
-// from those callers in the style of the interfaces beside it, with only the members they use.
+// Binding of the service's Java interface com.brinotia.dmservice.IPogoCtrlAidl, written from its callers
+// in src/ (its Invoker, PogoCtrlAidl): only the members they use.
 using Android.Runtime;
 
 namespace Com.Brinotia.Dmservice;

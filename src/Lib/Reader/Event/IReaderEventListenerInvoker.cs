@@ -1,6 +1,5 @@
-// Stand-in: the invoker that the Register attribute of IReaderEventListener (Interfaces.cs) names,
-// written from its callers there: it wraps a Java listener, and its handlers let Java call a .NET
-// listener such as IReaderEventListenerImplementor.
+// Invoker of the SDK's Java interface IReaderEventListener, whose [Register] (Interfaces.cs) names it:
+// it wraps a Java listener, and its handlers let Java call a .NET one such as IReaderEventListenerImplementor.
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -1,5 +1,5 @@
-// Stand-in written from its callers in src/: the [Register] of IModuleRfidUhfEventListener
-// (Com/Hoho/Android/Usbserial/Driver/Interfaces.cs) names this Invoker and its two handlers.
+// Invoker of the SDK's Java interface IModuleRfidUhfEventListener, whose [Register]
+// (Com/Hoho/Android/Usbserial/Driver/Interfaces.cs) names it and its two handlers.
 using System;
 using Android.Runtime;
 using Java.Interop;

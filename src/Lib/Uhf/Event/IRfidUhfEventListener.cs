@@ -1,5 +1,5 @@
-// Stand-in written from its callers in src/ (BaseUHF and RfidUhfEventManager hand it to Java in
-// addListener/removeListener and wrap it again in their n_ handlers); it has only what they use.
+// Binding of the SDK's Java interface com.brinotia.lib.uhf.event.IRfidUhfEventListener and its Invoker,
+// written from its callers in src/ (BaseUHF, RfidUhfEventManager): only what they use.
 using System;
 using Android.Runtime;
 using Java.Interop;

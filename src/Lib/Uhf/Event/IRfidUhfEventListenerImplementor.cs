@@ -1,5 +1,5 @@
-// Stand-in written from its callers in src/ (BaseUHF and RfidUhfEventManager build it around
-// themselves); it has only the one-argument constructor they call.
+// Implementor of IRfidUhfEventListener, written from its callers in src/ (BaseUHF, RfidUhfEventManager):
+// only the one-argument constructor they call.
 using System;
 using Android.Runtime;
 

@@ -1,6 +1,5 @@
-// Stand-in written from its callers in src/: the binding of the SDK's Java class
-// com.brinotia.lib.util.collections.ByteQueue, which BaseTransport keeps in its _byteQueue field.
-// Only the members those callers use are bound: the type itself and the peer plumbing.
+// Binding of the SDK's Java class com.brinotia.lib.util.collections.ByteQueue, written from its callers
+// in src/ (BaseTransport's _byteQueue field): only the type itself and its peer plumbing.
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -1,6 +1,5 @@
-// Stand-in written from its callers in src/: the binding of the USB serial library's abstract Java
-// class com.hoho.android.usbserial.driver.CommonUsbSerialPort, with only the members its subclasses
-// (Ch340SerialPort, Cp21xxSerialPort, FtdiSerialPort) and CommonUsbSerialPortInvoker use.
+// Binding of the USB serial library's abstract Java class CommonUsbSerialPort, written from its callers
+// in src/ (the drivers' ports, CommonUsbSerialPortInvoker): only the members they use.
 using System;
 using Android.Runtime;
 using Java.Interop;

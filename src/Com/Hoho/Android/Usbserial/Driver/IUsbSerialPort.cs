@@ -1,6 +1,5 @@
-// Stand-in written from its callers in src/: the binding of the USB serial library's Java interface
-// com.hoho.android.usbserial.driver.UsbSerialPort, the element type of IUsbSerialDriver.Ports and
-// of the drivers' port lists. No caller in src/ calls a member through it, so it binds none.
+// Binding of the USB serial library's Java interface com.hoho.android.usbserial.driver.UsbSerialPort,
+// written from its callers in src/: no caller calls a member through it, so it binds none.
 using System;
 using Android.Runtime;
 using Java.Interop;
