@@ -13,10 +13,6 @@ namespace Android.App {
 
 	[Register ("android/app/PendingIntent", DoNotGenerateAcw=true)]
 	public sealed class PendingIntent : Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/PendingIntent", typeof (PendingIntent));
-
 		internal PendingIntent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		public override JniPeerMembers JniPeerMembers => _members;
 	}
 }

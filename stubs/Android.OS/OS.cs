@@ -24,44 +24,26 @@ namespace Android.OS {
 	/// <summary>The base of an AIDL Stub, the service side of a Binder.</summary>
 	[Register ("android/os/Binder", DoNotGenerateAcw=true)]
 	public class Binder : Java.Lang.Object, IBinder {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Binder", typeof (Binder));
-
-		public Binder () {}
-
 		protected Binder (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		public override JniPeerMembers JniPeerMembers => _members;
 	}
 
 	/// <summary>The data of a Binder transaction.</summary>
 	[Register ("android/os/Parcel", DoNotGenerateAcw=true)]
 	public sealed class Parcel : Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Parcel", typeof (Parcel));
-
 		internal Parcel (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		public override JniPeerMembers JniPeerMembers => _members;
 	}
 
 	/// <summary>A file descriptor handed over a Binder.</summary>
 	[Register ("android/os/ParcelFileDescriptor", DoNotGenerateAcw=true)]
 	public class ParcelFileDescriptor : Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/ParcelFileDescriptor", typeof (ParcelFileDescriptor));
-
 		protected ParcelFileDescriptor (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		public override JniPeerMembers JniPeerMembers => _members;
 	}
 
 	/// <summary>A map of keys to values; the pairs are kept on its Java object.</summary>
 	[Register ("android/os/Bundle", DoNotGenerateAcw=true)]
 	public sealed class Bundle : Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Bundle", typeof (Bundle));
-
 		public Bundle () {}
 
 		internal Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		public override JniPeerMembers JniPeerMembers => _members;
 	}
 }

@@ -55,8 +55,6 @@ namespace Android.Runtime {
 				array [i] = source [i];
 		}
 
-		public static IntPtr FindClass (string className) => HostVM.ClassRef (className);
-
 		public static string? GetJniName (Type? type) => HostVM.JniNameOf (type);
 
 		public static IntPtr GetStaticFieldID (IntPtr jclass, string name, string signature) => HostVM.StaticFieldId (jclass, name, signature);

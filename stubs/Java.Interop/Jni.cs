@@ -41,14 +41,12 @@ namespace Java.Interop {
 
 		public JniArgumentValue (bool value) { this = default; z = value; }
 		public JniArgumentValue (sbyte value) { this = default; b = value; }
-		public JniArgumentValue (char value) { this = default; c = value; }
 		public JniArgumentValue (short value) { this = default; s = value; }
 		public JniArgumentValue (int value) { this = default; i = value; }
 		public JniArgumentValue (long value) { this = default; j = value; }
 		public JniArgumentValue (float value) { this = default; f = value; }
 		public JniArgumentValue (double value) { this = default; d = value; }
 		public JniArgumentValue (IntPtr value) { this = default; l = value; }
-		public JniArgumentValue (JniObjectReference value) { this = default; l = value.Handle; }
 		public JniArgumentValue (IJavaPeerable? value) { this = default; l = value?.PeerReference.Handle ?? IntPtr.Zero; }
 
 		// The value boxed as the JNI type asks for it; an object comes as its handle.

@@ -104,11 +104,9 @@ namespace Java.Interop {
 		public void SetValue (string id, IJavaPeerable self, JniObjectReference value) => HostVM.SetField (Of (self), id, value.Handle);
 		public void SetValue (string id, IJavaPeerable self, bool value) => HostVM.SetField (Of (self), id, value);
 		public void SetValue (string id, IJavaPeerable self, sbyte value) => HostVM.SetField (Of (self), id, value);
-		public void SetValue (string id, IJavaPeerable self, char value) => HostVM.SetField (Of (self), id, value);
 		public void SetValue (string id, IJavaPeerable self, short value) => HostVM.SetField (Of (self), id, value);
 		public void SetValue (string id, IJavaPeerable self, int value) => HostVM.SetField (Of (self), id, value);
 		public void SetValue (string id, IJavaPeerable self, long value) => HostVM.SetField (Of (self), id, value);
-		public void SetValue (string id, IJavaPeerable self, float value) => HostVM.SetField (Of (self), id, value);
 		public void SetValue (string id, IJavaPeerable self, double value) => HostVM.SetField (Of (self), id, value);
 	}
 

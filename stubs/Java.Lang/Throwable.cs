@@ -39,10 +39,6 @@ namespace Java.Lang {
 			HostVM.Unbind (handle, this);
 			handle = IntPtr.Zero;
 		}
-
-		// The Java object of a throwable, as src/ casts one to reach its handle.
-		public static explicit operator Object (Throwable value) =>
-			Object.GetObject<Object> (value.Handle, JniHandleOwnership.DoNotTransfer) ?? new Object (IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
 	}
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw=true)]

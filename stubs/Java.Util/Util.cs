@@ -7,20 +7,12 @@ namespace Java.Util {
 
 	[Register ("java/util/Date", DoNotGenerateAcw=true)]
 	public class Date : Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/Date", typeof (Date));
-
 		protected Date (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		public override JniPeerMembers JniPeerMembers => _members;
 	}
 
 	[Register ("java/util/EnumSet", DoNotGenerateAcw=true)]
 	public abstract class EnumSet : Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/EnumSet", typeof (EnumSet));
-
 		protected EnumSet (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		public override JniPeerMembers JniPeerMembers => _members;
 	}
 
 	[Register ("java/util/EnumSet", DoNotGenerateAcw=true)]
