@@ -43,13 +43,6 @@ namespace Java.Interop {
 		static readonly List<(IntPtr Class, string Id)> fieldIds = new ();
 		static long last;
 
-		/// <summary>The JNI class name of the object, e.g. "android/os/Bundle".</summary>
-		public static string ClassName (IntPtr handle)
-		{
-			lock (gate)
-				return Find (handle).ClassName;
-		}
-
 		/// <summary>
 		/// The value stored on the object under a field name, a property name (setX/getX store and
 		/// read "X") or a Bundle key: a boxed primitive, the handle of an object, or null.

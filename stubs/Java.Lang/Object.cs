@@ -43,6 +43,10 @@ namespace Java.Lang {
 			HostVM.Bind (value, this);
 		}
 
+		// Java's toString(), as the binding's Object gives it (an enum constant's name); Java's null gives .NET's.
+		public override unsafe string? ToString () =>
+			JNIEnv.GetString (JniPeerMembers.InstanceMethods.InvokeVirtualObjectMethod ("toString.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef) ?? base.ToString ();
+
 		public void Dispose ()
 		{
 			Dispose (true);
