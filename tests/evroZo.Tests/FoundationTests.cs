@@ -1,6 +1,6 @@
 // The reader SDK's foundations as the readers join them to the host: a parameter's enum value that
-// crosses into Java and back, and a tag Java reports reaching a reader's ReadTag subscriber
-// through the RFID listener the event hands to Java.
+// crosses into Java and back, and a scan Java reports reaching a reader's BarcodeEvent subscriber
+// through the barcode listener the event hands to Java.
 using Android.Runtime;
 using Com.Brinotia.Lib.Event;
 using Com.Brinotia.Lib.Htx;
@@ -14,23 +14,23 @@ namespace evroZo.Tests;
 public class FoundationTests
 {
     [Fact]
-    public void LockStateCrossesJavaAndReadTagReachesTheSubscriber()
+    public void LockStateCrossesJavaAndBarcodeEventReachesTheSubscriber()
     {
         // The EPC area's lock state is stored on the Java parameter object and read back from it.
         var lockParam = new Lock6cParam { Epc = LockState.Lock };
         Assert.Equal(LockState.Lock.Handle, HostVM.GetValue(lockParam.Handle, "Epc"));
         Assert.Same(LockState.Lock, lockParam.Epc);
 
-        // Subscribing hands the reader one Java RFID listener; Java reports a tag through it.
+        // Subscribing hands the reader one Java barcode listener; Java reports a scan through it.
         var reader = new HT730Reader(Android.App.Application.Context);
-        ReadTagEventArgs? read = null;
+        BarcodeEventEventArgs? scanned = null;
         object? from = null;
-        reader.ReadTag += (s, e) => (from, read) = (s, e);
-        var listener = Java.Lang.Object.GetObject<IRfidEventListener>(
+        reader.BarcodeEvent += (s, e) => (from, scanned) = (s, e);
+        var listener = Java.Lang.Object.GetObject<IBarcodeEventListener>(
             HostVM.Listeners(reader.Handle).Single(), JniHandleOwnership.DoNotTransfer)!;
-        HostVM.CallNative(listener, "onReadTag", "(Lcom/brinotia/lib/uhf/BaseUHF;Ljava/lang/String;Ljava/lang/Object;)V",
-            IntPtr.Zero, JNIEnv.NewString("3000E2801160"), IntPtr.Zero);
+        var scan = new Java.Lang.Object().Handle;
+        HostVM.CallNative(listener, "onBarcodeEvent", "(Lcom/brinotia/lib/event/params/BarcodeEventArgs;)V", scan);
         Assert.Same(reader, from);
-        Assert.Equal("3000E2801160", read!.P1);
+        Assert.Equal(scan, scanned!.P0.Handle);
     }
 }
