@@ -1,12 +1,15 @@
 // The reader stack as the program joins it: a reader model made the way its constructor asks, with
 // its UHF module's setting crossing into Java and back; a tag Java reports reaching the reader's
-// ReadTag handler; a USB serial driver that Java calls through its handler.
+// ReadTag handler; a state change Java reports reaching the reader's ReaderStateChanged handler; a USB
+// serial driver that Java calls through its handler.
 using Android.Hardware.Usb;
 using Android.Runtime;
 using Com.Brinotia.Lib.Event;
 using Com.Brinotia.Lib.Htx;
+using Com.Brinotia.Lib.Reader.Event;
 using Com.Brinotia.Lib.Rpx;
 using Com.Brinotia.Lib.Transport;
+using Com.Brinotia.Lib.Transport.Types;
 using Com.Brinotia.Lib.Uhf.Params;
 using Com.Hoho.Android.Usbserial.Driver;
 using Java.Interop;
@@ -46,6 +49,22 @@ public class ReaderStackTests
             IntPtr.Zero, JNIEnv.NewString("3000E28011606000020D"), tag.Handle);
 
         Assert.Equal("3000E28011606000020D", epc);
+    }
+
+    [Fact]
+    public void StateChangeReachesTheReaderStateChangedHandler()
+    {
+        var reader = new HT730Reader(Android.App.Application.Context);
+        ReaderStateChangedEventArgs? got = null;
+        reader.ReaderStateChanged += (sender, e) => got = e;
+
+        // The SDK reports the reader's new state to the listener the event handed it.
+        var listener = Java.Lang.Object.GetObject<IReaderEventListener>(HostVM.Listeners(reader.Handle).Single(), JniHandleOwnership.DoNotTransfer)!;
+        HostVM.CallNative(listener, "onReaderStateChanged", "(Lcom/brinotia/lib/reader/BaseReader;Lcom/brinotia/lib/transport/types/ConnectState;Ljava/lang/Object;)V",
+            reader.Handle, ConnectState.Connected.Handle, IntPtr.Zero);
+
+        Assert.Same(reader, got!.P0);
+        Assert.Same(ConnectState.Connected, got.P1);
     }
 
     [Fact]

@@ -1102,6 +1102,178 @@ namespace Com.Brinotia.Lib.Reader.Event {
 			return new global::Com.Brinotia.Lib.Event.IRfidEventListenerImplementor (this);
 		}
 
+		// The ten reader callbacks share one Java listener, handed over with addListener.
+		WeakReference? weak_implementor_AddListener;
+		public event global::System.EventHandler<global::Com.Brinotia.Lib.Reader.Event.AntennaStatusEventArgs> AntennaStatus {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Brinotia.Lib.Reader.Event.IReaderEventListener, global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						__CreateIReaderEventListenerImplementor,
+						AddListener,
+						(__h) => __h.OnAntennaStatusHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Brinotia.Lib.Reader.Event.IReaderEventListener, global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor.__IsEmpty,
+						__v => RemoveListener (__v),
+						__h => __h.OnAntennaStatusHandler -= value);
+			}
+		}
+
+		public event global::System.EventHandler<global::Com.Brinotia.Lib.Reader.Event.BatchDataEventEventArgs> BatchDataEvent {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Brinotia.Lib.Reader.Event.IReaderEventListener, global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						__CreateIReaderEventListenerImplementor,
+						AddListener,
+						(__h) => __h.OnBatchDataEventHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Brinotia.Lib.Reader.Event.IReaderEventListener, global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor.__IsEmpty,
+						__v => RemoveListener (__v),
+						__h => __h.OnBatchDataEventHandler -= value);
+			}
+		}
+
+		public event global::System.EventHandler<global::Com.Brinotia.Lib.Reader.Event.FirmwareUpdateProgressEventArgs> FirmwareUpdateProgress {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Brinotia.Lib.Reader.Event.IReaderEventListener, global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						__CreateIReaderEventListenerImplementor,
+						AddListener,
+						(__h) => __h.OnFirmwareUpdateProgressHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Brinotia.Lib.Reader.Event.IReaderEventListener, global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor.__IsEmpty,
+						__v => RemoveListener (__v),
+						__h => __h.OnFirmwareUpdateProgressHandler -= value);
+			}
+		}
+
+		public event global::System.EventHandler<global::Com.Brinotia.Lib.Reader.Event.LBTStatusEventArgs> LBTStatus {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Brinotia.Lib.Reader.Event.IReaderEventListener, global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						__CreateIReaderEventListenerImplementor,
+						AddListener,
+						(__h) => __h.OnLBTStatusHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Brinotia.Lib.Reader.Event.IReaderEventListener, global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor.__IsEmpty,
+						__v => RemoveListener (__v),
+						__h => __h.OnLBTStatusHandler -= value);
+			}
+		}
+
+		public event global::System.EventHandler<global::Com.Brinotia.Lib.Reader.Event.NotificationStateEventArgs> NotificationState {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Brinotia.Lib.Reader.Event.IReaderEventListener, global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						__CreateIReaderEventListenerImplementor,
+						AddListener,
+						(__h) => __h.OnNotificationStateHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Brinotia.Lib.Reader.Event.IReaderEventListener, global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor.__IsEmpty,
+						__v => RemoveListener (__v),
+						__h => __h.OnNotificationStateHandler -= value);
+			}
+		}
+
+		public event global::System.EventHandler<global::Com.Brinotia.Lib.Reader.Event.ReaderActionChangedEventArgs> ReaderActionChanged {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Brinotia.Lib.Reader.Event.IReaderEventListener, global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						__CreateIReaderEventListenerImplementor,
+						AddListener,
+						(__h) => __h.OnReaderActionChangedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Brinotia.Lib.Reader.Event.IReaderEventListener, global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor.__IsEmpty,
+						__v => RemoveListener (__v),
+						__h => __h.OnReaderActionChangedHandler -= value);
+			}
+		}
+
+		public event global::System.EventHandler<global::Com.Brinotia.Lib.Reader.Event.ReaderBatteryStateEventArgs> ReaderBatteryState {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Brinotia.Lib.Reader.Event.IReaderEventListener, global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						__CreateIReaderEventListenerImplementor,
+						AddListener,
+						(__h) => __h.OnReaderBatteryStateHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Brinotia.Lib.Reader.Event.IReaderEventListener, global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor.__IsEmpty,
+						__v => RemoveListener (__v),
+						__h => __h.OnReaderBatteryStateHandler -= value);
+			}
+		}
+
+		public event global::System.EventHandler<global::Com.Brinotia.Lib.Reader.Event.ReaderKeyChangedEventArgs> ReaderKeyChanged {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Brinotia.Lib.Reader.Event.IReaderEventListener, global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						__CreateIReaderEventListenerImplementor,
+						AddListener,
+						(__h) => __h.OnReaderKeyChangedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Brinotia.Lib.Reader.Event.IReaderEventListener, global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor.__IsEmpty,
+						__v => RemoveListener (__v),
+						__h => __h.OnReaderKeyChangedHandler -= value);
+			}
+		}
+
+		public event global::System.EventHandler<global::Com.Brinotia.Lib.Reader.Event.ReaderStateChangedEventArgs> ReaderStateChanged {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Brinotia.Lib.Reader.Event.IReaderEventListener, global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						__CreateIReaderEventListenerImplementor,
+						AddListener,
+						(__h) => __h.OnReaderStateChangedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Brinotia.Lib.Reader.Event.IReaderEventListener, global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor.__IsEmpty,
+						__v => RemoveListener (__v),
+						__h => __h.OnReaderStateChangedHandler -= value);
+			}
+		}
+
+		public event global::System.EventHandler<global::Com.Brinotia.Lib.Reader.Event.ReaderTemperatureStateEventArgs> ReaderTemperatureState {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Brinotia.Lib.Reader.Event.IReaderEventListener, global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						__CreateIReaderEventListenerImplementor,
+						AddListener,
+						(__h) => __h.OnReaderTemperatureStateHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Brinotia.Lib.Reader.Event.IReaderEventListener, global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						global::Com.Brinotia.Lib.Reader.Event.IReaderEventListenerImplementor.__IsEmpty,
+						__v => RemoveListener (__v),
+						__h => __h.OnReaderTemperatureStateHandler -= value);
+			}
+		}
+
 		/// <summary>
 		/// Builds the reader listener implementor bound to this object.
 		/// </summary>

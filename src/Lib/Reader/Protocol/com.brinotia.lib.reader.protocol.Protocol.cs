@@ -285,11 +285,30 @@ namespace Com.Brinotia.Lib.Reader.Protocol {
 		[Register ("stop", "()V", "GetStopHandler")]
 		public abstract void Stop ();
 
+		// Java's removeListener takes no argument.
+		WeakReference? weak_implementor_AddListener;
+		public event global::System.EventHandler<global::Com.Brinotia.Lib.Protocol.ProtocolEventEventArgs> ProtocolEvent {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Brinotia.Lib.Protocol.IProtocolEventListener, global::Com.Brinotia.Lib.Protocol.IProtocolEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						__CreateIProtocolEventListenerImplementor,
+						AddListener,
+						(__h) => __h.Handler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Brinotia.Lib.Protocol.IProtocolEventListener, global::Com.Brinotia.Lib.Protocol.IProtocolEventListenerImplementor>(
+						ref weak_implementor_AddListener,
+						global::Com.Brinotia.Lib.Protocol.IProtocolEventListenerImplementor.__IsEmpty,
+						__v => RemoveListener (),
+						__h => __h.Handler -= value);
+			}
+		}
+
 		/// <summary>
 		/// The listener implementor is built around this instance, so events are routed to this
 		/// protocol object.
 		/// </summary>
-		private global::Com.Brinotia.Lib.Protocol.IProtocolEventListenerImplementor? __CreateIProtocolEventListenerImplementor ()
+		private global::Com.Brinotia.Lib.Protocol.IProtocolEventListenerImplementor __CreateIProtocolEventListenerImplementor ()
 		{
 			return new global::Com.Brinotia.Lib.Protocol.IProtocolEventListenerImplementor (this);
 		}
