@@ -1086,8 +1086,7 @@ namespace Com.Brinotia.Lib.Reader.Event {
 		}
 
 		/// <summary>
-		/// Builds a Java-side implementor that routes listener callbacks to this object. Nothing in
-		/// this class calls it.
+		/// Builds a Java-side implementor that routes listener callbacks to this object.
 		/// </summary>
 		private global::Com.Brinotia.Lib.Event.IBarcodeEventListenerImplementor __CreateIBarcodeEventListenerImplementor ()
 		{
@@ -1100,6 +1099,60 @@ namespace Com.Brinotia.Lib.Reader.Event {
 		private global::Com.Brinotia.Lib.Event.IRfidEventListenerImplementor __CreateIRfidEventListenerImplementor ()
 		{
 			return new global::Com.Brinotia.Lib.Event.IRfidEventListenerImplementor (this);
+		}
+
+		// The barcode and RFID callbacks each share one Java listener, handed over with addListener.
+		WeakReference? weak_implementor_AddBarcodeListener;
+		public event global::System.EventHandler<global::Com.Brinotia.Lib.Event.BarcodeEventEventArgs> BarcodeEvent {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Brinotia.Lib.Event.IBarcodeEventListener, global::Com.Brinotia.Lib.Event.IBarcodeEventListenerImplementor>(
+						ref weak_implementor_AddBarcodeListener,
+						__CreateIBarcodeEventListenerImplementor,
+						AddListener,
+						(__h) => __h.Handler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Brinotia.Lib.Event.IBarcodeEventListener, global::Com.Brinotia.Lib.Event.IBarcodeEventListenerImplementor>(
+						ref weak_implementor_AddBarcodeListener,
+						global::Com.Brinotia.Lib.Event.IBarcodeEventListenerImplementor.__IsEmpty,
+						__v => RemoveListener (__v),
+						__h => __h.Handler -= value);
+			}
+		}
+
+		WeakReference? weak_implementor_AddRfidListener;
+		public event global::System.EventHandler<global::Com.Brinotia.Lib.Event.AccessResultEventArgs> AccessResult {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Brinotia.Lib.Event.IRfidEventListener, global::Com.Brinotia.Lib.Event.IRfidEventListenerImplementor>(
+						ref weak_implementor_AddRfidListener,
+						__CreateIRfidEventListenerImplementor,
+						AddListener,
+						(__h) => __h.OnAccessResultHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Brinotia.Lib.Event.IRfidEventListener, global::Com.Brinotia.Lib.Event.IRfidEventListenerImplementor>(
+						ref weak_implementor_AddRfidListener,
+						global::Com.Brinotia.Lib.Event.IRfidEventListenerImplementor.__IsEmpty,
+						__v => RemoveListener (__v),
+						__h => __h.OnAccessResultHandler -= value);
+			}
+		}
+
+		public event global::System.EventHandler<global::Com.Brinotia.Lib.Event.ReadTagEventArgs> ReadTag {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Brinotia.Lib.Event.IRfidEventListener, global::Com.Brinotia.Lib.Event.IRfidEventListenerImplementor>(
+						ref weak_implementor_AddRfidListener,
+						__CreateIRfidEventListenerImplementor,
+						AddListener,
+						(__h) => __h.OnReadTagHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Brinotia.Lib.Event.IRfidEventListener, global::Com.Brinotia.Lib.Event.IRfidEventListenerImplementor>(
+						ref weak_implementor_AddRfidListener,
+						global::Com.Brinotia.Lib.Event.IRfidEventListenerImplementor.__IsEmpty,
+						__v => RemoveListener (__v),
+						__h => __h.OnReadTagHandler -= value);
+			}
 		}
 
 		// The ten reader callbacks share one Java listener, handed over with addListener.
