@@ -1,6 +1,5 @@
 // Stand-in for the Android runtime and the Java VM: the member lookups a binding class calls Java through.
 using System;
-using System.Runtime.CompilerServices;
 
 namespace Java.Interop {
 
