@@ -1,7 +1,7 @@
 // The reader stack as the program joins it: a reader model made the way its constructor asks, with
 // its UHF module's setting crossing into Java and back; a tag Java reports reaching the reader's
 // ReadTag handler; a state change Java reports reaching the reader's ReaderStateChanged handler; a USB
-// serial driver that Java calls through its handler.
+// serial driver that Java calls through its handler, and a Java port taken as IUsbSerialPort.
 using Android.Hardware.Usb;
 using Android.Runtime;
 using Com.Brinotia.Lib.Event;
@@ -79,5 +79,7 @@ public class ReaderStackTests
         var got = (IntPtr) HostVM.CallNative(driver, "getDevice", "()Landroid/hardware/usb/UsbDevice;")!;
 
         Assert.Equal(device.Handle, got);
+        // A port that Java's driver lists, which .NET has no peer of, comes back as its Invoker.
+        Assert.IsAssignableFrom<IUsbSerialPort>(Java.Lang.Object.GetObject<IUsbSerialPort>(new Java.Lang.Object().Handle, JniHandleOwnership.DoNotTransfer));
     }
 }
