@@ -89,9 +89,9 @@ namespace Com.Brinotia.StuhflBridge
 			[Register(".ctor", "(Lcom/brinotia/stuhflBridge/BR_ST25RU3993_Gb29768_FilterCalibration;)V", "")]
 			public unsafe Fields(BR_ST25RU3993_Gb29768_FilterCalibration __self) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				// Built from the declaring type at run time so that it names the same class that
-				// the Register attribute above spells out.
-				string signature = "(L" + JNIEnv.GetJniName(GetType().DeclaringType) + ";)V";
+				// Built from the outer type so that it names the same class that the Register
+				// attribute above spells out.
+				string signature = "(L" + JNIEnv.GetJniName(typeof(BR_ST25RU3993_Gb29768_FilterCalibration)) + ";)V";
 				// A handle is already set when Java created this object and the runtime is now
 				// building its managed peer; creating a second Java object here would orphan the
 				// first.
@@ -120,7 +120,7 @@ namespace Com.Brinotia.StuhflBridge
 			[Register(".ctor", "(Lcom/brinotia/stuhflBridge/BR_ST25RU3993_Gb29768_FilterCalibration;IIBB)V", "")]
 			public unsafe Fields(BR_ST25RU3993_Gb29768_FilterCalibration __self, int blf, int coding, sbyte highPass, sbyte lowPass) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				string signature = "(L" + JNIEnv.GetJniName(GetType().DeclaringType) + ";IIBB)V";
+				string signature = "(L" + JNIEnv.GetJniName(typeof(BR_ST25RU3993_Gb29768_FilterCalibration)) + ";IIBB)V";
 				if (Handle != IntPtr.Zero)
 					return;
 
