@@ -329,7 +329,7 @@ namespace Com.Brinotia.Stuhfl
 				// parameter. That is why the descriptor begins with the declaring type's JNI name.
 				// It is built before the handle check, so this string work also happens when the
 				// method returns early.
-				string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType!) + ";IZ)V";
+				string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (typeof (STUHFL_T_ST25RU3993_Gb29768_InventoryCfg)) + ";IZ)V";
 
 				if (Handle != IntPtr.Zero)
 					return;
@@ -435,7 +435,7 @@ namespace Com.Brinotia.Stuhfl
 			public unsafe Anticollision (global::Com.Brinotia.Stuhfl.STUHFL_T_ST25RU3993_Gb29768_InventoryCfg? __self, int endThreshold, int ccnThreshold, int cinThreshold) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// The descriptor is the enclosing type followed by three ints ("III").
-				string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType!) + ";III)V";
+				string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (typeof (STUHFL_T_ST25RU3993_Gb29768_InventoryCfg)) + ";III)V";
 
 				if (Handle != IntPtr.Zero)
 					return;
@@ -564,7 +564,7 @@ namespace Com.Brinotia.Stuhfl
 			{
 				// The descriptor order is enclosing instance, int interval, short level, enum
 				// algorithm, boolean. The argument slots below must follow it exactly.
-				string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType!) + ";ISLcom/brinotia/stuhfl/STUHFL_E$TUNING_ALGO;Z)V";
+				string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (typeof (STUHFL_T_ST25RU3993_Gb29768_InventoryCfg)) + ";ISLcom/brinotia/stuhfl/STUHFL_E$TUNING_ALGO;Z)V";
 
 				if (Handle != IntPtr.Zero)
 					return;
@@ -650,7 +650,7 @@ namespace Com.Brinotia.Stuhfl
 			public unsafe Option (global::Com.Brinotia.Stuhfl.STUHFL_T_ST25RU3993_Gb29768_InventoryCfg? __self, bool readTID) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// The descriptor is the enclosing instance plus one boolean ("Z").
-				string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType!) + ";Z)V";
+				string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (typeof (STUHFL_T_ST25RU3993_Gb29768_InventoryCfg)) + ";Z)V";
 
 				if (Handle != IntPtr.Zero)
 					return;
@@ -796,7 +796,7 @@ namespace Com.Brinotia.Stuhfl
 			{
 				// The descriptor lists condition, session and target before the two booleans,
 				// ending "ZZ".
-				string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType!) + ";Lcom/brinotia/stuhfl/STUHFL_E$GB29768_CONDITION;Lcom/brinotia/stuhfl/STUHFL_E$GB29768_SESSION;Lcom/brinotia/stuhfl/STUHFL_E$GB29768_TARGET;ZZ)V";
+				string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (typeof (STUHFL_T_ST25RU3993_Gb29768_InventoryCfg)) + ";Lcom/brinotia/stuhfl/STUHFL_E$GB29768_CONDITION;Lcom/brinotia/stuhfl/STUHFL_E$GB29768_SESSION;Lcom/brinotia/stuhfl/STUHFL_E$GB29768_TARGET;ZZ)V";
 
 				if (Handle != IntPtr.Zero)
 					return;

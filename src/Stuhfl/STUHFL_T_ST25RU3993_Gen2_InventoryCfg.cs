@@ -337,7 +337,7 @@ namespace Com.Brinotia.Stuhfl {
 		// The descriptor begins with the outer class's JNI name because the Java inner class
 		// constructor takes the enclosing instance as a hidden first argument. __self fills that
 		// slot.
-		string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType) + ";ZI)V";
+		string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (typeof (STUHFL_T_ST25RU3993_Gen2_InventoryCfg)) + ";ZI)V";
 				if (Handle != IntPtr.Zero)
 					return;
 
@@ -559,7 +559,7 @@ namespace Com.Brinotia.Stuhfl {
 		// Same hidden outer-instance slot as the other nested constructors. The descriptor
 		// "ZBBBB[B[B" must match the Java constructor exactly or the constructor lookup fails at
 		// run time.
-		string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType) + ";ZBBBB[B[B)V";
+		string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (typeof (STUHFL_T_ST25RU3993_Gen2_InventoryCfg)) + ";ZBBBB[B[B)V";
 				if (Handle != IntPtr.Zero)
 					return;
 
@@ -736,7 +736,7 @@ namespace Com.Brinotia.Stuhfl {
 		// The descriptor carries the outer class name plus
 		// "IILcom/brinotia/stuhfl/STUHFL_E$TUNING_ALGO;Z". Interval comes before level, and both
 		// are int, so swapping them compiles and runs without error.
-		string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType) + ";IILcom/brinotia/stuhfl/STUHFL_E$TUNING_ALGO;Z)V";
+		string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (typeof (STUHFL_T_ST25RU3993_Gen2_InventoryCfg)) + ";IILcom/brinotia/stuhfl/STUHFL_E$TUNING_ALGO;Z)V";
 				if (Handle != IntPtr.Zero)
 					return;
 
@@ -866,7 +866,7 @@ namespace Com.Brinotia.Stuhfl {
 			{
 		// Outer-instance slot plus three booleans in the Java order fast, autoAck, readTID. Since
 		// all three are Z, a wrong order is not caught.
-		string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType) + ";ZZZ)V";
+		string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (typeof (STUHFL_T_ST25RU3993_Gen2_InventoryCfg)) + ";ZZZ)V";
 				if (Handle != IntPtr.Zero)
 					return;
 
@@ -1041,7 +1041,7 @@ namespace Com.Brinotia.Stuhfl {
 			{
 		// Sel is a Java byte, session and target are object references, and toggleTarget comes
 		// before targetDepletionMode. The two booleans cannot be told apart by the descriptor.
-		string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType) + ";BLcom/brinotia/stuhfl/STUHFL_E$GEN2_SESSION;Lcom/brinotia/stuhfl/STUHFL_E$GEN2_TARGET;ZZ)V";
+		string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (typeof (STUHFL_T_ST25RU3993_Gen2_InventoryCfg)) + ";BLcom/brinotia/stuhfl/STUHFL_E$GEN2_SESSION;Lcom/brinotia/stuhfl/STUHFL_E$GEN2_TARGET;ZZ)V";
 				if (Handle != IntPtr.Zero)
 					return;
 

@@ -265,7 +265,7 @@ namespace Com.Brinotia.StuhflBridge
                 // The Java class is a non-static inner class, so each constructor takes the outer
                 // instance first. Here __id becomes
                 // "(Lcom/brinotia/stuhflBridge/BR_Gb29768_Read;)V".
-                var __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType) + ";)V";
+                var __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (typeof (BR_Gb29768_Read)) + ";)V";
                 if (Handle != IntPtr.Zero)
                     return;
 
@@ -288,7 +288,7 @@ namespace Com.Brinotia.StuhflBridge
                 // __id becomes "(Lcom/brinotia/stuhflBridge/BR_Gb29768_Read;JSS[B[B)V". That is the
                 // outer instance, long wordPtr, short memoryBank, short bytes2Read, then the pwd
                 // and data arrays. The __args slots below must follow this order.
-                var __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType) + ";JSS[B[B)V";
+                var __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (typeof (BR_Gb29768_Read)) + ";JSS[B[B)V";
                 if (Handle != IntPtr.Zero)
                     return;
 

@@ -263,7 +263,7 @@ namespace Com.Brinotia.StuhflBridge
             {
                 // For this inner class __id becomes
                 // "(Lcom/brinotia/stuhflBridge/BR_Gb29768_Sort;)V", with the outer instance first.
-                var __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType) + ";)V";
+                var __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (typeof (BR_Gb29768_Sort)) + ";)V";
                 if (Handle != IntPtr.Zero)
                     return;
 
@@ -287,7 +287,7 @@ namespace Com.Brinotia.StuhflBridge
                 // the outer instance, int mode, target, rule and memoryBank, the mask array, long
                 // maskBitPointer, and short maskBitLength. The __args slots below must keep this
                 // order.
-                var __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType) + ";IIII[BJS)V";
+                var __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (typeof (BR_Gb29768_Sort)) + ";IIII[BJS)V";
                 if (Handle != IntPtr.Zero)
                     return;
 

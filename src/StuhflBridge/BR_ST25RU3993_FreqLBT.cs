@@ -284,7 +284,7 @@ public class BR_ST25RU3993_FreqLBT : global::Java.Lang.Object {
 			// Built at run time from the JNI name of the enclosing class. An inner-class
 			// constructor takes the outer instance as its first parameter, for example
 			// "(Lcom/brinotia/stuhflBridge/BR_ST25RU3993_FreqLBT;)V".
-			string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType) + ";)V";
+			string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (typeof (BR_ST25RU3993_FreqLBT)) + ";)V";
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
@@ -309,7 +309,7 @@ public class BR_ST25RU3993_FreqLBT : global::Java.Lang.Object {
 			// Arguments follow the Java constructor order: listening time, idle time, threshold,
 			// skip flag. This differs from the property order above. Swapping the two int
 			// arguments still compiles but stores each value in the other's field.
-			string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType) + ";IISZ)V";
+			string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (typeof (BR_ST25RU3993_FreqLBT)) + ";IISZ)V";
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 

@@ -283,7 +283,7 @@ public class BR_ST25RU3993_FreqProfile : global::Java.Lang.Object {
 			// The signature is assembled from the enclosing class's JNI name, because an
 			// inner-class constructor receives the outer instance first, for example
 			// "(Lcom/brinotia/stuhflBridge/BR_ST25RU3993_FreqProfile;)V".
-			string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType) + ";)V";
+			string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (typeof (BR_ST25RU3993_FreqProfile)) + ";)V";
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
@@ -308,7 +308,7 @@ public class BR_ST25RU3993_FreqProfile : global::Java.Lang.Object {
 			// The order is profile, minimum, maximum, count, which differs from the property order
 			// above. All four are int, so swapping two of them compiles and silently writes the
 			// wrong fields.
-			string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType) + ";IIII)V";
+			string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (typeof (BR_ST25RU3993_FreqProfile)) + ";IIII)V";
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 

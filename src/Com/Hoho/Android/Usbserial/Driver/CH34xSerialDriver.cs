@@ -228,9 +228,9 @@ namespace Com.Hoho.Android.Usbserial.Driver
             [global::Android.Runtime.RegisterAttribute(".ctor", "(Lcom/hoho/android/usbserial/driver/Ch34xSerialDriver;Landroid/hardware/usb/UsbDevice;I)V", "")]
             public unsafe Ch340SerialPort(global::Com.Hoho.Android.Usbserial.Driver.Ch34xSerialDriver __self, global::Android.Hardware.Usb.UsbDevice device, int portNumber) : base(IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
             {
-                // The signature is built from the declaring type's JNI name at run time instead of
-                // being a constant, so it follows however that outer type is registered.
-                string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName(GetType().DeclaringType) + ";Landroid/hardware/usb/UsbDevice;I)V";
+                // The signature is built from the outer type's JNI name instead of being a
+                // constant, so it follows however that outer type is registered.
+                string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName(typeof(Ch34xSerialDriver)) + ";Landroid/hardware/usb/UsbDevice;I)V";
                 // As in the outer constructor, an existing handle means this wraps a Java object
                 // that already exists, so nothing is created.
                 if (Handle != IntPtr.Zero)

@@ -39,9 +39,8 @@ namespace Com.Hoho.Android.Usbserial.Driver
 			public unsafe Cp21xxSerialPort (global::Com.Hoho.Android.Usbserial.Driver.Cp21xxSerialDriver __self, global::Android.Hardware.Usb.UsbDevice device, int portNumber) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// The inner-class constructor signature starts with the enclosing driver type,
-				// resolved from DeclaringType, so a subclass of this port still names
-				// Cp21xxSerialDriver and not itself.
-				string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType) + ";Landroid/hardware/usb/UsbDevice;I)V";
+				// named by typeof, so a subclass of this port still names Cp21xxSerialDriver.
+				string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (typeof (Cp21xxSerialDriver)) + ";Landroid/hardware/usb/UsbDevice;I)V";
 				// A non-zero handle means the Java side is already constructing this object and
 				// activated the managed peer, so creating a second Java instance must be skipped.
 				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)

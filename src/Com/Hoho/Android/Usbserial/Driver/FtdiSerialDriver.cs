@@ -99,10 +99,10 @@ namespace Com.Hoho.Android.Usbserial.Driver
 			public unsafe FtdiSerialPort(FtdiSerialDriver? __self, UsbDevice? device, int portNumber)
 				: base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				// The JNI constructor signature is built from the declaring type at run time, so
-				// the outer driver class name must stay registered under the same JNI name or the
+				// The JNI constructor signature is built from the outer driver type, so
+				// its class name must stay registered under the same JNI name or the
 				// Java constructor lookup fails.
-				global::System.String text = "(L" + JNIEnv.GetJniName(((global::System.Object)this).@GetType().DeclaringType) + ";Landroid/hardware/usb/UsbDevice;I)V";
+				global::System.String text = "(L" + JNIEnv.GetJniName(typeof(FtdiSerialDriver)) + ";Landroid/hardware/usb/UsbDevice;I)V";
 				// A non-zero handle here means the runtime is wrapping an existing Java object, so
 				// no new Java instance is created.
 				if (Handle != IntPtr.Zero)
