@@ -72,8 +72,8 @@ namespace Com.Brinotia.Lib.Reader.Params
 
             // Start, SetHandle and Finish must run in this order: the handle has to be set before
             // the Java constructor runs, so Java callbacks during construction find this peer.
-            var __id = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
-            SetHandle(__id.Handle, JniHandleOwnership.TransferLocalRef);
+            var __r = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("()V", this, null);
         }
 
@@ -88,8 +88,8 @@ namespace Com.Brinotia.Lib.Reader.Params
             __args[1] = new JniArgumentValue(length);
             // Argument order must match the "(II)V" signature, offset first and then length;
             // swapping them swaps the fields on the Java side.
-            var __id = _members.InstanceMethods.StartCreateInstance("(II)V", GetType(), __args);
-            SetHandle(__id.Handle, JniHandleOwnership.TransferLocalRef);
+            var __r = _members.InstanceMethods.StartCreateInstance("(II)V", GetType(), __args);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("(II)V", this, __args);
 
         }

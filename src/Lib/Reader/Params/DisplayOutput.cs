@@ -106,8 +106,8 @@ namespace Com.Brinotia.Lib.Reader.Params
             if (Handle != IntPtr.Zero)
                 return;
 
-            var __id = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
-            SetHandle(__id.Handle, JniHandleOwnership.TransferLocalRef);
+            var __r = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("()V", this, null);
 
         }
@@ -128,8 +128,8 @@ namespace Com.Brinotia.Lib.Reader.Params
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
                 __args[0] = new JniArgumentValue(p);
                 __args[1] = new JniArgumentValue(native_s);
-                var __id = _members.InstanceMethods.StartCreateInstance("(BLjava/lang/String;)V", GetType(), __args);
-                SetHandle(__id.Handle, JniHandleOwnership.TransferLocalRef);
+                var __r = _members.InstanceMethods.StartCreateInstance("(BLjava/lang/String;)V", GetType(), __args);
+                SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("(BLjava/lang/String;)V", this, __args);
             }
             finally

@@ -67,8 +67,8 @@ namespace Com.Brinotia.Lib.Reader.Params
             if (Handle != IntPtr.Zero)
                 return;
 
-            var __id = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
-            SetHandle(__id.Handle, JniHandleOwnership.TransferLocalRef);
+            var __r = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("()V", this, null);
         }
 
@@ -87,8 +87,8 @@ namespace Com.Brinotia.Lib.Reader.Params
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
                 __args[0] = new JniArgumentValue((r == null) ? IntPtr.Zero : ((Java.Lang.Object)r).Handle);
                 __args[1] = new JniArgumentValue((b == null) ? IntPtr.Zero : ((Java.Lang.Object)b).Handle);
-                var __id = _members.InstanceMethods.StartCreateInstance("(Lcom/brinotia/lib/types/ReadOnceState;Lcom/brinotia/lib/types/BeepAndVibrateState;)V", GetType(), __args);
-                SetHandle(__id.Handle, JniHandleOwnership.TransferLocalRef);
+                var __r = _members.InstanceMethods.StartCreateInstance("(Lcom/brinotia/lib/types/ReadOnceState;Lcom/brinotia/lib/types/BeepAndVibrateState;)V", GetType(), __args);
+                SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("(Lcom/brinotia/lib/types/ReadOnceState;Lcom/brinotia/lib/types/BeepAndVibrateState;)V", this, __args);
             }
             finally
