@@ -87,9 +87,9 @@ namespace Com.Brinotia.Lib.Reader.Event {
 				// FinishCreateInstance, because the constructor call needs the handle bound to
 				// this. TransferLocalRef hands the local reference to the wrapper, which promotes
 				// it and releases the local one.
-				JniObjectReference o;
-				o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference __r;
+				__r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
