@@ -140,8 +140,7 @@ namespace Com.Brinotia.Lib.Reader.Device
 		static bool n_Start (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Brinotia.Lib.Reader.Device.BaseDevice> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.Start ();
-			return __ret;
+			return __this.Start ();
 		}
 
 		/// <summary>

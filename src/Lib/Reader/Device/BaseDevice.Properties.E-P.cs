@@ -42,10 +42,9 @@ namespace Com.Brinotia.Lib.Reader.Device {
 		static IntPtr n_GetEngineVersion (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Brinotia.Lib.Reader.Device.BaseDevice __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Reader.Device.BaseDevice> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::System.String __ret = __this.EngineVersion;
 			// The string is returned to Java as a new local reference, which the JVM frees when
 			// the native method returns.
-			return JNIEnv.NewString (__ret);
+			return JNIEnv.NewString (__this.EngineVersion);
 		}
 
 		public virtual unsafe string EngineVersion {
@@ -141,8 +140,7 @@ namespace Com.Brinotia.Lib.Reader.Device {
 		static IntPtr n_GetFirmwareVersion (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Brinotia.Lib.Reader.Device.BaseDevice __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Reader.Device.BaseDevice> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::System.String __ret = __this.FirmwareVersion;
-			return JNIEnv.NewString (__ret);
+			return JNIEnv.NewString (__this.FirmwareVersion);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.reader.device']/class[@name='BaseDevice']/method[@name='getGs1Ai' and count(parameter)=0]"
@@ -213,8 +211,7 @@ namespace Com.Brinotia.Lib.Reader.Device {
 		static bool n_HasEngine (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Brinotia.Lib.Reader.Device.BaseDevice __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Reader.Device.BaseDevice> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.HasEngine;
-			return __ret;
+			return __this.HasEngine;
 		}
 
 		/// <summary>
@@ -415,8 +412,7 @@ namespace Com.Brinotia.Lib.Reader.Device {
 		static bool n_IsAbortFirmwareUpdate (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Brinotia.Lib.Reader.Device.BaseDevice __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Reader.Device.BaseDevice> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.IsAbortFirmwareUpdate;
-			return __ret;
+			return __this.IsAbortFirmwareUpdate;
 		}
 
 		/// <summary>
@@ -447,8 +443,7 @@ namespace Com.Brinotia.Lib.Reader.Device {
 		static bool n_GetLedControl (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Brinotia.Lib.Reader.Device.BaseDevice __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Reader.Device.BaseDevice> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.LedControl;
-			return __ret;
+			return __this.LedControl;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.reader.device']/class[@name='BaseDevice']/method[@name='setLedControl' and count(parameter)=1 and parameter[1][@type='boolean']]"
@@ -503,8 +498,7 @@ namespace Com.Brinotia.Lib.Reader.Device {
 		static double n_GetPaTemperature (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Brinotia.Lib.Reader.Device.BaseDevice __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Reader.Device.BaseDevice> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			double __ret = __this.PaTemperature;
-			return __ret;
+			return __this.PaTemperature;
 		}
 
 		/// <summary>
@@ -535,8 +529,7 @@ namespace Com.Brinotia.Lib.Reader.Device {
 		static int n_GetPaTemperatureProtection (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Brinotia.Lib.Reader.Device.BaseDevice __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Reader.Device.BaseDevice> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.PaTemperatureProtection;
-			return __ret;
+			return __this.PaTemperatureProtection;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.reader.device']/class[@name='BaseDevice']/method[@name='setPaTemperatureProtection' and count(parameter)=1 and parameter[1][@type='int']]"
