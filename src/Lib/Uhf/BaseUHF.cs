@@ -245,14 +245,14 @@ namespace Com.Brinotia.Lib.Uhf {
                 // ToLocalJniHandle gives a fresh local reference, or zero when value is null,
                 // which clears the field. The field holds its own reference after SetValue, so the
                 // local one can be deleted afterwards.
-                IntPtr ptrModule = JNIEnv.ToLocalJniHandle(value);
+                IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
                 try {
-                    _members.InstanceFields.SetValue ("_module.Lcom/brinotia/lib/uhf/module/BaseModuleUHF;", this, new JniObjectReference (ptrModule));
+                    _members.InstanceFields.SetValue ("_module.Lcom/brinotia/lib/uhf/module/BaseModuleUHF;", this, new JniObjectReference (native_value));
                 } finally {
                     // The local reference is deleted whether or not SetValue succeeded. Otherwise
                     // each failed assignment would leave a local reference behind until the native
                     // frame ends.
-                    JNIEnv.DeleteLocalRef (ptrModule);
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
 			}
 		}
@@ -269,11 +269,11 @@ namespace Com.Brinotia.Lib.Uhf {
                 // The same pattern as the Module setter applies. A null reader becomes a zero
                 // handle, and the temporary local reference is released after the field has taken
                 // its own.
-                var ptrReader = JNIEnv.ToLocalJniHandle(value);
+                var native_value = JNIEnv.ToLocalJniHandle(value);
                 try {
-                    _members.InstanceFields.SetValue("_reader.Lcom/brinotia/lib/device/IReader;", this, new JniObjectReference(ptrReader));
+                    _members.InstanceFields.SetValue("_reader.Lcom/brinotia/lib/device/IReader;", this, new JniObjectReference(native_value));
                 } finally {
-                    JNIEnv.DeleteLocalRef (ptrReader);
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
 			}
 		}
@@ -289,11 +289,11 @@ namespace Com.Brinotia.Lib.Uhf {
 			set {
                 // The same local-reference pattern as the other field setters applies. Assigning
                 // null clears the Java field.
-                var ptrEventManager = JNIEnv.ToLocalJniHandle(value);
+                var native_value = JNIEnv.ToLocalJniHandle(value);
                 try {
-                    _members.InstanceFields.SetValue ("_rfidUhfEventManager.Lcom/brinotia/lib/uhf/event/RfidUhfEventManager;", this, new JniObjectReference(ptrEventManager));
+                    _members.InstanceFields.SetValue ("_rfidUhfEventManager.Lcom/brinotia/lib/uhf/event/RfidUhfEventManager;", this, new JniObjectReference(native_value));
                 } finally {
-                    JNIEnv.DeleteLocalRef (ptrEventManager);
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
 			}
 		}
