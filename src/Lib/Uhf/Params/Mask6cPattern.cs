@@ -43,10 +43,10 @@ namespace Com.Brinotia.Lib.Uhf.Params
                 return;
             // GetType() is passed so a managed subclass gets an instance of its own Java type, not
             // the base class.
-            var __id = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+            var __r = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
             // The local reference from construction is taken over here, so it must not be deleted
             // elsewhere.
-            SetHandle(__id.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("()V", this, null);
         }
 
@@ -59,8 +59,8 @@ namespace Com.Brinotia.Lib.Uhf.Params
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue((value == null) ? IntPtr.Zero : ((Java.Lang.Object)value).Handle);
-                var __id = _members.InstanceMethods.StartCreateInstance("(Landroid/util/Pair;)V", GetType(), __args);
-                SetHandle(__id.Handle, JniHandleOwnership.TransferLocalRef);
+                var __r = _members.InstanceMethods.StartCreateInstance("(Landroid/util/Pair;)V", GetType(), __args);
+                SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("(Landroid/util/Pair;)V", this, __args);
             }
             finally
@@ -85,8 +85,8 @@ namespace Com.Brinotia.Lib.Uhf.Params
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
                 __args[0] = new JniArgumentValue(native_pattern);
                 __args[1] = new JniArgumentValue(length);
-                var __id = _members.InstanceMethods.StartCreateInstance("(Ljava/lang/String;I)V", GetType(), __args);
-                SetHandle(__id.Handle, JniHandleOwnership.TransferLocalRef);
+                var __r = _members.InstanceMethods.StartCreateInstance("(Ljava/lang/String;I)V", GetType(), __args);
+                SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("(Ljava/lang/String;I)V", this, __args);
             }
             finally

@@ -68,10 +68,10 @@ namespace Com.Brinotia.Lib.Uhf.Params
             {
                 return;
             }
-            var __rm = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+            var __r = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
             // TransferLocalRef lets the peer take over the local reference from construction, so
             // it is not released separately.
-            SetHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("()V", this, null);
 
 
