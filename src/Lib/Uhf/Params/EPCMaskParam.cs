@@ -74,15 +74,15 @@ namespace Com.Brinotia.Lib.Uhf.Params
             try {
                 // The three arguments must follow the "(IILjava/lang/String;)V" signature order:
                 // offset, length, pattern.
-                JniArgumentValue* __a = stackalloc JniArgumentValue [3];
-                __a [0] = new JniArgumentValue (offset);
-                __a [1] = new JniArgumentValue (length);
-                __a [2] = new JniArgumentValue (native_pattern);
-                var __r = Com.Brinotia.Lib.Uhf.Params.EPCMaskParam._members.InstanceMethods.StartCreateInstance ("(IILjava/lang/String;)V", GetType (), __a);
+                JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+                __args [0] = new JniArgumentValue (offset);
+                __args [1] = new JniArgumentValue (length);
+                __args [2] = new JniArgumentValue (native_pattern);
+                var __r = Com.Brinotia.Lib.Uhf.Params.EPCMaskParam._members.InstanceMethods.StartCreateInstance ("(IILjava/lang/String;)V", GetType (), __args);
                 // SetHandle takes over the constructed object's reference; only the pattern
                 // string's local reference is deleted afterwards.
                 SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-                Com.Brinotia.Lib.Uhf.Params.EPCMaskParam._members.InstanceMethods.FinishCreateInstance ("(IILjava/lang/String;)V", this, __a);
+                Com.Brinotia.Lib.Uhf.Params.EPCMaskParam._members.InstanceMethods.FinishCreateInstance ("(IILjava/lang/String;)V", this, __args);
             } finally {
                 JNIEnv.DeleteLocalRef (native_pattern);
             }
