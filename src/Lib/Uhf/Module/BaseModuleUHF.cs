@@ -32,13 +32,13 @@ namespace Com.Brinotia.Lib.Uhf.Module
             // so repeated reads do not pile up references in the JNI frame.
             get { return JNIEnv.GetString(_members.InstanceFields.GetObjectValue("TAG.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
             // A null value produces a zero handle, and the Java field is then set to null.
-            set { IntPtr value1 = JNIEnv.NewString(value);
+            set { IntPtr native_value = JNIEnv.NewString(value);
             try {
-                _members.InstanceFields.SetValue("TAG.Ljava/lang/String;",this, new JniObjectReference(value1));
+                _members.InstanceFields.SetValue("TAG.Ljava/lang/String;",this, new JniObjectReference(native_value));
             } finally {
                 // The local reference from NewString is deleted once the field holds the string.
                 // The Java field keeps its own reference, so the stored value stays valid.
-                JNIEnv.DeleteLocalRef(value1);
+                JNIEnv.DeleteLocalRef(native_value);
             } }
         }
 
@@ -49,13 +49,13 @@ namespace Com.Brinotia.Lib.Uhf.Module
             // field gives a null listener.
             get { return GetObject<IModuleRfidUhfEventListener>(_members.InstanceFields.GetObjectValue("_moduleRfidUhfEventListener.Lcom/brinotia/lib/uhf/event/IModuleRfidUhfEventListener;", this).Handle, JniHandleOwnership.TransferLocalRef); }
             // The cast requires a Java-backed listener. A null value is stored as a null field.
-            set { var value1 = JNIEnv.ToLocalJniHandle((IJavaObject) value);
+            set { var native_value = JNIEnv.ToLocalJniHandle((IJavaObject) value);
                 try {
-                    _members.InstanceFields.SetValue("_moduleRfidUhfEventListener.Lcom/brinotia/lib/uhf/event/IModuleRfidUhfEventListener;", this, new JniObjectReference(value1));
+                    _members.InstanceFields.SetValue("_moduleRfidUhfEventListener.Lcom/brinotia/lib/uhf/event/IModuleRfidUhfEventListener;", this, new JniObjectReference(native_value));
                 } finally {
                     // The temporary local reference is released whether or not SetValue throws.
                     // Otherwise repeated assignments would exhaust the local reference table.
-                    JNIEnv.DeleteLocalRef(value1);
+                    JNIEnv.DeleteLocalRef(native_value);
                 } }
         }
 
@@ -65,11 +65,11 @@ namespace Com.Brinotia.Lib.Uhf.Module
             get { return GetObject<IReader>(_members.InstanceFields.GetObjectValue("_reader.Lcom/brinotia/lib/device/IReader;", this).Handle, JniHandleOwnership.TransferLocalRef); }
             // Same pattern as the listener: only Java-backed readers can be stored, and a null
             // reader clears the field.
-            set { var value1 = JNIEnv.ToLocalJniHandle((IJavaObject)value);
+            set { var native_value = JNIEnv.ToLocalJniHandle((IJavaObject)value);
                 try {
-                    _members.InstanceFields.SetValue("_reader.Lcom/brinotia/lib/device/IReader;", this, new JniObjectReference(value1));
+                    _members.InstanceFields.SetValue("_reader.Lcom/brinotia/lib/device/IReader;", this, new JniObjectReference(native_value));
                 } finally {
-                    JNIEnv.DeleteLocalRef(value1);
+                    JNIEnv.DeleteLocalRef(native_value);
                 } }
         }
 
@@ -81,11 +81,11 @@ namespace Com.Brinotia.Lib.Uhf.Module
             get { return JavaDictionary.FromJniHandle(_members.InstanceFields.GetObjectValue("_selectMaskList.Ljava/util/Map;", this).Handle, JniHandleOwnership.TransferLocalRef); }
             // The local handle from the conversion is deleted in the finally block after the field
             // is written.
-            set { IntPtr value1 = JavaDictionary.ToLocalJniHandle(value);
+            set { IntPtr native_value = JavaDictionary.ToLocalJniHandle(value);
             try {
-                _members.InstanceFields.SetValue("_selectMaskList.Ljava/util/Map;",this, new JniObjectReference(value1));
+                _members.InstanceFields.SetValue("_selectMaskList.Ljava/util/Map;",this, new JniObjectReference(native_value));
             } finally {
-                JNIEnv.DeleteLocalRef(value1);
+                JNIEnv.DeleteLocalRef(native_value);
             } }
         }
 
