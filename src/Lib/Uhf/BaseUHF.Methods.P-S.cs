@@ -20,10 +20,9 @@ namespace Com.Brinotia.Lib.Uhf {
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			// A managed override runs inside a JNI callback, so any slow reader work done here
 			// blocks the Java thread that made the call.
-			global::Com.Brinotia.Lib.Types.ResultCode __ret = __this.PermaLock6c (p0!, p1!);
 			// The result goes back as a new local reference that the Java caller takes over; a
 			// null result goes back as a null handle.
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.PermaLock6c (p0!, p1!));
 		}
 		
 #pragma warning disable 0169
@@ -109,8 +108,7 @@ namespace Com.Brinotia.Lib.Uhf {
 			global::Com.Brinotia.Lib.Uhf.Types.BankType? p0 = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Types.BankType> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// The Java string is copied into a new managed string; a null reference gives null.
 			string? p3 = JNIEnv.GetString (native_p3, JniHandleOwnership.DoNotTransfer);
-			global::Com.Brinotia.Lib.Types.ResultCode __ret = __this.ReadMemory6c (p0!, p1, p2, p3!);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.ReadMemory6c (p0!, p1, p2, p3!));
 		}
 
 #pragma warning disable 0169
@@ -502,8 +500,7 @@ namespace Com.Brinotia.Lib.Uhf {
 		static IntPtr n_Stop (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Brinotia.Lib.Uhf.BaseUHF __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.BaseUHF> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Brinotia.Lib.Types.ResultCode __ret = __this.Stop ();
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.Stop ());
 		}
 
 #pragma warning disable 0169
@@ -522,10 +519,9 @@ namespace Com.Brinotia.Lib.Uhf {
 		static IntPtr n_SupportedGlobalBand (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Brinotia.Lib.Uhf.BaseUHF __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.BaseUHF> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Brinotia.Lib.Uhf.Types.GlobalBandType[]? __ret = __this.SupportedGlobalBand ();
 			// Builds a new Java array of the elements' Java handles. A null result from the
 			// override gives Java a null array, and an empty array gives an empty one.
-			return JNIEnv.NewArray<global::Com.Brinotia.Lib.Uhf.Types.GlobalBandType> (__ret);
+			return JNIEnv.NewArray<global::Com.Brinotia.Lib.Uhf.Types.GlobalBandType> (__this.SupportedGlobalBand ());
 		}
 
 	}

@@ -97,10 +97,9 @@ namespace Com.Brinotia.Lib.Uhf
 			Com.Brinotia.Lib.Uhf.Types.BankType? p0 = global::Java.Lang.Object.GetObject<Com.Brinotia.Lib.Uhf.Types.BankType> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// A null Java string becomes a null C# string, so overrides must accept null for p3.
 			string? p3 = global::Android.Runtime.JNIEnv.GetString (native_p3, JniHandleOwnership.DoNotTransfer);
-			global::Com.Brinotia.Lib.Types.ResultCode? __ret = __this.UserInventory6c (p0, p1, p2, p3);
 			// A new local reference is returned for Java to own. A null result goes back to Java
 			// as null.
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__ret);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.UserInventory6c (p0, p1, p2, p3));
 		}
 
 		static Delegate GetWriteBlockMemory6c_Lcom_brinotia_lib_uhf_types_BankType_IILjava_lang_String_Ljava_lang_String_Handler ()
@@ -120,8 +119,7 @@ namespace Com.Brinotia.Lib.Uhf
 			Com.Brinotia.Lib.Uhf.Types.BankType? p0 = global::Java.Lang.Object.GetObject<Com.Brinotia.Lib.Uhf.Types.BankType> (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p3 = global::Android.Runtime.JNIEnv.GetString (native_p3, JniHandleOwnership.DoNotTransfer);
 			string? p4 = global::Android.Runtime.JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer);
-			global::Com.Brinotia.Lib.Types.ResultCode? __ret = __this.WriteBlockMemory6c (p0, p1, p2, p3, p4);
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__ret);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.WriteBlockMemory6c (p0, p1, p2, p3, p4));
 		}
 
 		static Delegate GetWriteMemory6c_Lcom_brinotia_lib_uhf_types_BankType_ILjava_lang_String_Ljava_lang_String_Handler ()
@@ -141,8 +139,7 @@ namespace Com.Brinotia.Lib.Uhf
 			Com.Brinotia.Lib.Uhf.Types.BankType? p0 = global::Java.Lang.Object.GetObject<Com.Brinotia.Lib.Uhf.Types.BankType> (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p2 = global::Android.Runtime.JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			string? p3 = global::Android.Runtime.JNIEnv.GetString (native_p3, JniHandleOwnership.DoNotTransfer);
-			global::Com.Brinotia.Lib.Types.ResultCode? __ret = __this.WriteMemory6c (p0, p1, p2, p3);
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__ret);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.WriteMemory6c (p0, p1, p2, p3));
 		}
 
 		/// <summary>

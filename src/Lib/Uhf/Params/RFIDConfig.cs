@@ -481,8 +481,7 @@ namespace Com.Brinotia.Lib.Uhf.Params {
 			// A Java null argument arrives as null and is passed on to the override.
 			global::Com.Brinotia.Lib.Types.UhfParamId? paramId = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.UhfParamId> (native_paramId, JniHandleOwnership.DoNotTransfer);
 			// Virtual call, so the override in the managed subclass runs.
-			bool __ret = __this.IsContains (paramId);
-			return __ret;
+			return __this.IsContains (paramId);
 		}
 #pragma warning restore 0169
 
