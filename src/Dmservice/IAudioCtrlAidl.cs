@@ -385,7 +385,7 @@ namespace Com.Brinotia.Dmservice
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// A null binder is passed to Java as a null handle instead of failing on the
 					// cast.
-					__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) obj) == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+					__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Dmservice.IAudioCtrlAidl> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -435,8 +435,8 @@ namespace Com.Brinotia.Dmservice
 					__args [0] = new JniArgumentValue (code);
 					// Null parcels become null handles. The KeepAlive calls in finally keep both
 					// wrappers alive until Java returns.
-					__args [1] = new JniArgumentValue (((global::Java.Lang.Object?) data) == null ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
-					__args [2] = new JniArgumentValue (((global::Java.Lang.Object?) reply) == null ? IntPtr.Zero : ((global::Java.Lang.Object) reply).Handle);
+					__args [1] = new JniArgumentValue ((data == null) ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
+					__args [2] = new JniArgumentValue ((reply == null) ? IntPtr.Zero : ((global::Java.Lang.Object) reply).Handle);
 					__args [3] = new JniArgumentValue (flags);
 					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 					return __rm;

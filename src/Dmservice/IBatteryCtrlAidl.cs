@@ -868,7 +868,7 @@ namespace Com.Brinotia.Dmservice
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// A null binder is sent as a zero handle, so the Java asInterface receives
 					// null. The result is then null as well.
-					__args [0] = new JniArgumentValue (((object) obj) == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+					__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 					var __rm = _members.StaticMethods.InvokeObjectMethod ("asInterface.(Landroid/os/IBinder;)Lcom/brinotia/dmservice/IBatteryCtrlAidl;", __args);
 					// The returned Java object is usually not a managed subclass, so the runtime
 					// wraps it in an invoker such as StubInvoker.
@@ -939,7 +939,7 @@ namespace Com.Brinotia.Dmservice
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// Passing null sends a zero handle. Whether Java accepts that is decided by
 					// the Java setDefaultImpl, and its result is returned as is.
-					__args [0] = new JniArgumentValue (((object) impl) == null ? IntPtr.Zero : ((global::Java.Lang.Object) impl).Handle);
+					__args [0] = new JniArgumentValue ((impl == null) ? IntPtr.Zero : ((global::Java.Lang.Object) impl).Handle);
 					var __rm = _members.StaticMethods.InvokeBooleanMethod ("setDefaultImpl.(Lcom/brinotia/dmservice/IBatteryCtrlAidl;)Z", __args);
 					return __rm;
 				} finally {

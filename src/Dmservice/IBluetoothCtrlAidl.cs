@@ -286,7 +286,7 @@ namespace Com.Brinotia.Dmservice {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// A null binder is passed to Java as a zero handle instead of dereferencing
 					// it.
-					__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) obj) == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj!).Handle);
+					__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj!).Handle);
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					// The result may be a local proxy or a remote wrapper. When the Java side
 					// yields null, the method returns null.
@@ -346,7 +346,7 @@ namespace Com.Brinotia.Dmservice {
 				const string __id = "setDefaultImpl.(Lcom/brinotia/dmservice/IBluetoothCtrlAidl;)Z";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) impl) == null ? IntPtr.Zero : ((global::Java.Lang.Object) impl!).Handle);
+					__args [0] = new JniArgumentValue ((impl == null) ? IntPtr.Zero : ((global::Java.Lang.Object) impl!).Handle);
 					// The Java static returns whether the default was installed. That result is
 					// passed through unchanged.
 					return _members.StaticMethods.InvokeBooleanMethod (__id, __args);

@@ -658,7 +658,7 @@ namespace Com.Brinotia.Dmservice {
 					var __args = stackalloc JniArgumentValue [1];
 					// A null binder is sent as a null JNI handle. The cast to Java.Lang.Object is
 					// needed to read Handle from the interface-typed parameter.
-					__args [0] = new JniArgumentValue (((global::Java.Lang.Object) obj) == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+					__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Dmservice.IClockCtrlAidl> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -703,8 +703,8 @@ namespace Com.Brinotia.Dmservice {
 					__args [0] = new JniArgumentValue (code);
 					// Null parcels are passed as null handles rather than causing an exception
 					// here.
-					__args [1] = new JniArgumentValue (((global::Java.Lang.Object) data) == null ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
-					__args [2] = new JniArgumentValue (((global::Java.Lang.Object) reply) == null ? IntPtr.Zero : ((global::Java.Lang.Object) reply).Handle);
+					__args [1] = new JniArgumentValue ((data == null) ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
+					__args [2] = new JniArgumentValue ((reply == null) ? IntPtr.Zero : ((global::Java.Lang.Object) reply).Handle);
 					__args [3] = new JniArgumentValue (flags);
 					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 					return __rm;
@@ -738,7 +738,7 @@ namespace Com.Brinotia.Dmservice {
 				const string __id = "setDefaultImpl.(Lcom/brinotia/dmservice/IClockCtrlAidl;)Z";
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (((global::Java.Lang.Object) impl) == null ? IntPtr.Zero : ((global::Java.Lang.Object) impl).Handle);
+					__args [0] = new JniArgumentValue ((impl == null) ? IntPtr.Zero : ((global::Java.Lang.Object) impl).Handle);
 					var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 					return __rm;
 				} finally {

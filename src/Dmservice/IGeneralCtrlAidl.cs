@@ -505,7 +505,7 @@ public partial interface IGeneralCtrlAidl : global::Android.OS.IInterface, globa
 				var __args = stackalloc JniArgumentValue [1];
 				// A null binder is passed as IntPtr.Zero; Java asInterface then returns null,
 				// which comes back as null.
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) obj) == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Dmservice.IGeneralCtrlAidl> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -549,8 +549,8 @@ public partial interface IGeneralCtrlAidl : global::Android.OS.IInterface, globa
 			try {
 				var __args = stackalloc JniArgumentValue [4];
 				__args [0] = new JniArgumentValue (code);
-				__args [1] = new JniArgumentValue (((global::Java.Lang.Object?) data) == null ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
-				__args [2] = new JniArgumentValue (((global::Java.Lang.Object?) reply) == null ? IntPtr.Zero : ((global::Java.Lang.Object) reply).Handle);
+				__args [1] = new JniArgumentValue ((data == null) ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
+				__args [2] = new JniArgumentValue ((reply == null) ? IntPtr.Zero : ((global::Java.Lang.Object) reply).Handle);
 				__args [3] = new JniArgumentValue (flags);
 				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {

@@ -321,7 +321,7 @@ namespace Com.Brinotia.Dmservice {
 				const string __id = "asInterface.(Landroid/os/IBinder;)Lcom/brinotia/dmservice/IKeyremapCtrlAidl;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) obj) == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+					__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Dmservice.IKeyremapCtrlAidl> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -360,8 +360,8 @@ namespace Com.Brinotia.Dmservice {
 					__args [0] = new JniArgumentValue (code);
 					// Null parcels become zero handles; the finally block keeps both wrappers
 					// alive until the Java call has returned.
-					__args [1] = new JniArgumentValue (((global::Java.Lang.Object?) data) == null ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
-					__args [2] = new JniArgumentValue (((global::Java.Lang.Object?) reply) == null ? IntPtr.Zero : ((global::Java.Lang.Object) reply).Handle);
+					__args [1] = new JniArgumentValue ((data == null) ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
+					__args [2] = new JniArgumentValue ((reply == null) ? IntPtr.Zero : ((global::Java.Lang.Object) reply).Handle);
 					__args [3] = new JniArgumentValue (flags);
 					// Returns the Java result: true when the transaction code was handled.
 					return _members.InstanceMethods.InvokeVirtualBooleanMethod ("onTransact.(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", this, __args);
@@ -382,7 +382,7 @@ namespace Com.Brinotia.Dmservice {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// A null impl is passed to Java as a zero handle.
-					__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) impl) == null ? IntPtr.Zero : ((global::Java.Lang.Object) impl).Handle);
+					__args [0] = new JniArgumentValue ((impl == null) ? IntPtr.Zero : ((global::Java.Lang.Object) impl).Handle);
 					var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 					return __rm;
 				} finally {

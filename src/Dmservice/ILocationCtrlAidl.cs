@@ -729,7 +729,7 @@ namespace Com.Brinotia.Dmservice {
 					var __args = stackalloc JniArgumentValue [1];
 					// A null binder becomes a zero handle. What the Java asInterface returns for
 					// it is decided on the Java side. The result type is nullable for this reason.
-					__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) obj) == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+					__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 
 					// This is a static call, so no instance is involved. _members of Stub resolves
 					// the method on the Java Stub class.
@@ -786,8 +786,8 @@ namespace Com.Brinotia.Dmservice {
 					__args [0] = new JniArgumentValue (code);
 					// A null parcel is passed to Java as a zero handle, not as an exception. The
 					// Java onTransact then decides what a missing parcel means.
-					__args [1] = new JniArgumentValue (((global::Java.Lang.Object?) data) == null ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
-					__args [2] = new JniArgumentValue (((global::Java.Lang.Object?) reply) == null ? IntPtr.Zero : ((global::Java.Lang.Object) reply).Handle);
+					__args [1] = new JniArgumentValue ((data == null) ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
+					__args [2] = new JniArgumentValue ((reply == null) ? IntPtr.Zero : ((global::Java.Lang.Object) reply).Handle);
 					__args [3] = new JniArgumentValue (flags);
 					// InvokeVirtualBooleanMethod dispatches through Java virtual lookup. A
 					// subclass that overrides OnTransact in C# is therefore reached from Java

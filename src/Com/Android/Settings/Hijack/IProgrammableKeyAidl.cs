@@ -521,7 +521,7 @@ namespace Com.Android.Settings.Hijack {
 					var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 					// A null binder is passed to Java as a null reference. KeepAlive in finally
 					// holds the wrapper until the static call has returned.
-					__args [0] = new global::Java.Interop.JniArgumentValue (((global::Java.Lang.Object?) obj) == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+					__args [0] = new global::Java.Interop.JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 					// This static Java call returns a local reference, which GetObject then owns.
 					var __rm = _members.StaticMethods.InvokeObjectMethod ("asInterface.(Landroid/os/IBinder;)Lcom/android/settings/hijack/IProgrammableKeyAidl;", __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Android.Settings.Hijack.IProgrammableKeyAidl> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -561,8 +561,8 @@ namespace Com.Android.Settings.Hijack {
 				try {
 					var __args = stackalloc global::Java.Interop.JniArgumentValue [4];
 					__args [0] = new global::Java.Interop.JniArgumentValue (code);
-					__args [1] = new global::Java.Interop.JniArgumentValue (((global::Java.Lang.Object?) data) == null ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
-					__args [2] = new global::Java.Interop.JniArgumentValue (((global::Java.Lang.Object?) reply) == null ? IntPtr.Zero : ((global::Java.Lang.Object) reply).Handle);
+					__args [1] = new global::Java.Interop.JniArgumentValue ((data == null) ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
+					__args [2] = new global::Java.Interop.JniArgumentValue ((reply == null) ? IntPtr.Zero : ((global::Java.Lang.Object) reply).Handle);
 					__args [3] = new global::Java.Interop.JniArgumentValue (flags);
 					// The result reports whether the transaction code was handled.
 					return _members.InstanceMethods.InvokeVirtualBooleanMethod ("onTransact.(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", this, __args);
