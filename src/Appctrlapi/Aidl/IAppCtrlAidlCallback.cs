@@ -1,5 +1,5 @@
 // Written from its callers in src/, as the binding of this interface is not there: the installApp members
-// of IAppCtrlAidl.cs and IAppCtrlAidl.2.cs only hand it to Java by its handle and wrap the one Java hands
+// of IAppCtrlAidl.cs and IAppCtrlAidlInvoker.cs only hand it to Java by its handle and wrap the one Java hands
 // back, so it declares no methods of its own.
 using System;
 using Android.Runtime;
