@@ -51,10 +51,10 @@ namespace Com.Brinotia.Stuhfl
                 return;
             // Only runs when no base constructor already attached a Java object; the Java-side
             // type is taken from GetType(), so a managed subclass gets its own Java peer class.
-            global::Java.Interop.JniObjectReference objectReference = _members.InstanceMethods.StartCreateInstance("()V", ((object)this).GetType(), null);
+            global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance("()V", ((object)this).GetType(), null);
             // The new local reference is handed to the wrapper, which takes ownership of it; it
             // must be set before FinishCreateInstance so the constructor call has a target.
-            SetHandle(objectReference.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("()V", this, null);
         }
 
@@ -66,16 +66,16 @@ namespace Com.Brinotia.Stuhfl
             try {
                 // Four slots, in the same order as the JNI signature: rate, coding, high pass, low
                 // pass. Reordering either side makes the Java constructor read wrong arguments.
-                JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[4];
+                JniArgumentValue* __args = stackalloc JniArgumentValue[4];
                 // A null rate or coding is passed as a null Java reference; what the Java
                 // constructor does with it is left to that side.
-                jniArgumentValuePtr[0] = new JniArgumentValue(blf == null ? IntPtr.Zero : ((global::Java.Lang.Object)blf).Handle);
-                jniArgumentValuePtr[1] = new JniArgumentValue(coding == null ? IntPtr.Zero : ((global::Java.Lang.Object)coding).Handle);
-                jniArgumentValuePtr[2] = new JniArgumentValue(highPass);
-                jniArgumentValuePtr[3] = new JniArgumentValue(lowPass);
-                global::Java.Interop.JniObjectReference objectReference = STUHFL_T_ST25RU3993_Gb29768_FilterCalibration._members.InstanceMethods.StartCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_E$GB29768_BLF;Lcom/brinotia/stuhfl/STUHFL_E$GB29768_CODING;BB)V", ((object)this).GetType(), (JniArgumentValue*)jniArgumentValuePtr);
-                this.SetHandle(objectReference.Handle, JniHandleOwnership.TransferLocalRef);
-                STUHFL_T_ST25RU3993_Gb29768_FilterCalibration._members.InstanceMethods.FinishCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_E$GB29768_BLF;Lcom/brinotia/stuhfl/STUHFL_E$GB29768_CODING;BB)V", (global::Java.Interop.IJavaPeerable)this, (JniArgumentValue*)jniArgumentValuePtr);
+                __args[0] = new JniArgumentValue(blf == null ? IntPtr.Zero : ((global::Java.Lang.Object)blf).Handle);
+                __args[1] = new JniArgumentValue(coding == null ? IntPtr.Zero : ((global::Java.Lang.Object)coding).Handle);
+                __args[2] = new JniArgumentValue(highPass);
+                __args[3] = new JniArgumentValue(lowPass);
+                global::Java.Interop.JniObjectReference __r = STUHFL_T_ST25RU3993_Gb29768_FilterCalibration._members.InstanceMethods.StartCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_E$GB29768_BLF;Lcom/brinotia/stuhfl/STUHFL_E$GB29768_CODING;BB)V", ((object)this).GetType(), (JniArgumentValue*)__args);
+                this.SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
+                STUHFL_T_ST25RU3993_Gb29768_FilterCalibration._members.InstanceMethods.FinishCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_E$GB29768_BLF;Lcom/brinotia/stuhfl/STUHFL_E$GB29768_CODING;BB)V", (global::Java.Interop.IJavaPeerable)this, (JniArgumentValue*)__args);
             }
             finally {
                 // Keeps the managed wrappers reachable until the native call returns, so their
@@ -96,11 +96,11 @@ namespace Com.Brinotia.Stuhfl
             IntPtr handle = other?.Handle ?? IntPtr.Zero;
             try
             {
-                JniArgumentValue* jniArgumentValuePtr = stackalloc JniArgumentValue[1];
-                jniArgumentValuePtr[0] = new JniArgumentValue(handle);
-                global::Java.Interop.JniObjectReference objectReference = STUHFL_T_ST25RU3993_Gb29768_FilterCalibration._members.InstanceMethods.StartCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_Gb29768_FilterCalibration;)V", ((object)this).GetType(), (JniArgumentValue*)jniArgumentValuePtr);
-                SetHandle(objectReference.Handle, JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_Gb29768_FilterCalibration;)V", this, (JniArgumentValue*)jniArgumentValuePtr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(handle);
+                global::Java.Interop.JniObjectReference __r = STUHFL_T_ST25RU3993_Gb29768_FilterCalibration._members.InstanceMethods.StartCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_Gb29768_FilterCalibration;)V", ((object)this).GetType(), (JniArgumentValue*)__args);
+                SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
+                _members.InstanceMethods.FinishCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_Gb29768_FilterCalibration;)V", this, (JniArgumentValue*)__args);
             }
             finally
             {
@@ -119,16 +119,16 @@ namespace Com.Brinotia.Stuhfl
             {
                 // Creates a local reference for the assignment; a null value becomes a null
                 // reference, which clears the Java field.
-                IntPtr ptr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
-                    STUHFL_T_ST25RU3993_Gb29768_FilterCalibration._members.InstanceFields.SetValue("blf.Lcom/brinotia/stuhfl/STUHFL_E$GB29768_BLF;", this, new JniObjectReference(ptr, JniObjectReferenceType.Invalid));
+                    STUHFL_T_ST25RU3993_Gb29768_FilterCalibration._members.InstanceFields.SetValue("blf.Lcom/brinotia/stuhfl/STUHFL_E$GB29768_BLF;", this, new JniObjectReference(native_value, JniObjectReferenceType.Invalid));
                 }
                 finally
                 {
                     // The field keeps its own reference to the object, so the temporary local
                     // reference is always deleted, even if the assignment throws.
-                    JNIEnv.DeleteLocalRef(ptr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -140,14 +140,14 @@ namespace Com.Brinotia.Stuhfl
             set
             {
                 // Same pattern as Blf: temporary local reference, always freed after the store.
-                IntPtr ptr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
-                    STUHFL_T_ST25RU3993_Gb29768_FilterCalibration._members.InstanceFields.SetValue("coding.Lcom/brinotia/stuhfl/STUHFL_E$GB29768_CODING;", this, new JniObjectReference(ptr, JniObjectReferenceType.Invalid));
+                    STUHFL_T_ST25RU3993_Gb29768_FilterCalibration._members.InstanceFields.SetValue("coding.Lcom/brinotia/stuhfl/STUHFL_E$GB29768_CODING;", this, new JniObjectReference(native_value, JniObjectReferenceType.Invalid));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(ptr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
