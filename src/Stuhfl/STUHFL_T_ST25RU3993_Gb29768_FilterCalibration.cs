@@ -73,16 +73,16 @@ namespace Com.Brinotia.Stuhfl
                 __args[1] = new JniArgumentValue(coding == null ? IntPtr.Zero : ((global::Java.Lang.Object)coding).Handle);
                 __args[2] = new JniArgumentValue(highPass);
                 __args[3] = new JniArgumentValue(lowPass);
-                global::Java.Interop.JniObjectReference __r = STUHFL_T_ST25RU3993_Gb29768_FilterCalibration._members.InstanceMethods.StartCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_E$GB29768_BLF;Lcom/brinotia/stuhfl/STUHFL_E$GB29768_CODING;BB)V", ((object)this).GetType(), (JniArgumentValue*)__args);
-                this.SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
-                STUHFL_T_ST25RU3993_Gb29768_FilterCalibration._members.InstanceMethods.FinishCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_E$GB29768_BLF;Lcom/brinotia/stuhfl/STUHFL_E$GB29768_CODING;BB)V", (global::Java.Interop.IJavaPeerable)this, (JniArgumentValue*)__args);
+                global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_E$GB29768_BLF;Lcom/brinotia/stuhfl/STUHFL_E$GB29768_CODING;BB)V", ((object)this).GetType(), __args);
+                SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
+                _members.InstanceMethods.FinishCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_E$GB29768_BLF;Lcom/brinotia/stuhfl/STUHFL_E$GB29768_CODING;BB)V", this, __args);
             }
             finally {
                 // Keeps the managed wrappers reachable until the native call returns, so their
                 // Java references cannot be released while the raw handles in the argument buffer
                 // are still in use.
-                global::System.GC.KeepAlive((object)blf);
-                global::System.GC.KeepAlive((object)coding);
+                global::System.GC.KeepAlive(blf);
+                global::System.GC.KeepAlive(coding);
             }
         }
 
@@ -98,9 +98,9 @@ namespace Com.Brinotia.Stuhfl
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(handle);
-                global::Java.Interop.JniObjectReference __r = STUHFL_T_ST25RU3993_Gb29768_FilterCalibration._members.InstanceMethods.StartCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_Gb29768_FilterCalibration;)V", ((object)this).GetType(), (JniArgumentValue*)__args);
+                global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_Gb29768_FilterCalibration;)V", ((object)this).GetType(), __args);
                 SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_Gb29768_FilterCalibration;)V", this, (JniArgumentValue*)__args);
+                _members.InstanceMethods.FinishCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_Gb29768_FilterCalibration;)V", this, __args);
             }
             finally
             {
@@ -122,7 +122,7 @@ namespace Com.Brinotia.Stuhfl
                 IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
-                    STUHFL_T_ST25RU3993_Gb29768_FilterCalibration._members.InstanceFields.SetValue("blf.Lcom/brinotia/stuhfl/STUHFL_E$GB29768_BLF;", this, new JniObjectReference(native_value, JniObjectReferenceType.Invalid));
+                    _members.InstanceFields.SetValue("blf.Lcom/brinotia/stuhfl/STUHFL_E$GB29768_BLF;", this, new JniObjectReference(native_value, JniObjectReferenceType.Invalid));
                 }
                 finally
                 {
@@ -143,7 +143,7 @@ namespace Com.Brinotia.Stuhfl
                 IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
-                    STUHFL_T_ST25RU3993_Gb29768_FilterCalibration._members.InstanceFields.SetValue("coding.Lcom/brinotia/stuhfl/STUHFL_E$GB29768_CODING;", this, new JniObjectReference(native_value, JniObjectReferenceType.Invalid));
+                    _members.InstanceFields.SetValue("coding.Lcom/brinotia/stuhfl/STUHFL_E$GB29768_CODING;", this, new JniObjectReference(native_value, JniObjectReferenceType.Invalid));
                 }
                 finally
                 {
@@ -179,7 +179,7 @@ namespace Com.Brinotia.Stuhfl
         [Register("commit", "()Lcom/brinotia/stuhfl/STUHFL_E$RET_CODE;", "GetCommitHandler")]
         public virtual unsafe STUHFL_E.RET_CODE Commit()
         {
-            return global::Java.Lang.Object.GetObject<STUHFL_E.RET_CODE>(_members.InstanceMethods.InvokeVirtualObjectMethod("commit.()Lcom/brinotia/stuhfl/STUHFL_E$RET_CODE;", (IJavaPeerable)this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<STUHFL_E.RET_CODE>(_members.InstanceMethods.InvokeVirtualObjectMethod("commit.()Lcom/brinotia/stuhfl/STUHFL_E$RET_CODE;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         static Delegate cb_fetch_Fetch_Lcom_brinotia_stuhfl_STUHFL_E_RET_CODE_;
@@ -202,7 +202,7 @@ namespace Com.Brinotia.Stuhfl
         [Register("fetch", "()Lcom/brinotia/stuhfl/STUHFL_E$RET_CODE;", "GetFetchHandler")]
         public virtual unsafe STUHFL_E.RET_CODE Fetch()
         {
-            return global::Java.Lang.Object.GetObject<STUHFL_E.RET_CODE>(_members.InstanceMethods.InvokeVirtualObjectMethod("fetch.()Lcom/brinotia/stuhfl/STUHFL_E$RET_CODE;", (IJavaPeerable)this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<STUHFL_E.RET_CODE>(_members.InstanceMethods.InvokeVirtualObjectMethod("fetch.()Lcom/brinotia/stuhfl/STUHFL_E$RET_CODE;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         [Register("highPass")]
@@ -211,11 +211,11 @@ namespace Com.Brinotia.Stuhfl
             get
             {
                 // A Java byte maps to sbyte, so the values range from -128 to 127.
-                return _members.InstanceFields.GetSByteValue("highPass.B", (IJavaPeerable)this);
+                return _members.InstanceFields.GetSByteValue("highPass.B", this);
             }
             set
             {
-                _members.InstanceFields.SetValue("highPass.B", (IJavaPeerable)this, value);
+                _members.InstanceFields.SetValue("highPass.B", this, value);
             }
         }
 
@@ -224,11 +224,11 @@ namespace Com.Brinotia.Stuhfl
         {
             get
             {
-                return _members.InstanceFields.GetSByteValue("lowPass.B", (IJavaPeerable)this);
+                return _members.InstanceFields.GetSByteValue("lowPass.B", this);
             }
             set
             {
-                _members.InstanceFields.SetValue("lowPass.B", (IJavaPeerable)this, value);
+                _members.InstanceFields.SetValue("lowPass.B", this, value);
             }
         }
     }
