@@ -153,8 +153,8 @@ public class STUHFL_T_Gb29768_Inventory : Com.Brinotia.StuhflBridge.BR_Gb29768_I
 
         // Passing GetType() lets a managed subclass be created as its own Java type. SetHandle
         // binds this peer before FinishCreateInstance completes construction on that handle.
-        var o = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
-        SetHandle(o.Handle, JniHandleOwnership.TransferLocalRef);
+        var __r = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+        SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
         _members.InstanceMethods.FinishCreateInstance("()V", this, null);
     }
 
@@ -174,8 +174,8 @@ public class STUHFL_T_Gb29768_Inventory : Com.Brinotia.StuhflBridge.BR_Gb29768_I
             __args[1] = new JniArgumentValue(roundCnt);
             __args[2] = new JniArgumentValue(inventoryDelay);
             __args[3] = new JniArgumentValue(reportOptions == null ? IntPtr.Zero : ((Java.Lang.Object)(object)reportOptions).Handle);
-            var o = _members.InstanceMethods.StartCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_E$RSSI_MODE;JILcom/brinotia/stuhfl/STUHFL_E$REPORT_OPTION;)V", GetType(), __args);
-            SetHandle(o.Handle, JniHandleOwnership.TransferLocalRef);
+            var __r = _members.InstanceMethods.StartCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_E$RSSI_MODE;JILcom/brinotia/stuhfl/STUHFL_E$REPORT_OPTION;)V", GetType(), __args);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_E$RSSI_MODE;JILcom/brinotia/stuhfl/STUHFL_E$REPORT_OPTION;)V", this, __args);
         }
         finally
@@ -198,8 +198,8 @@ public class STUHFL_T_Gb29768_Inventory : Com.Brinotia.StuhflBridge.BR_Gb29768_I
         {
             var __args = stackalloc JniArgumentValue[1];
             __args[0] = new JniArgumentValue(other == null ? IntPtr.Zero : other.Handle);
-            var o = _members.InstanceMethods.StartCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_T_Gb29768_Inventory;)V", GetType(), __args);
-            SetHandle(o.Handle, JniHandleOwnership.TransferLocalRef);
+            var __r = _members.InstanceMethods.StartCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_T_Gb29768_Inventory;)V", GetType(), __args);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_T_Gb29768_Inventory;)V", this, __args);
         }
         finally
@@ -216,8 +216,8 @@ public class STUHFL_T_Gb29768_Inventory : Com.Brinotia.StuhflBridge.BR_Gb29768_I
 
         var __args = stackalloc JniArgumentValue[1];
         __args[0] = new JniArgumentValue(roundCnt);
-        var o = _members.InstanceMethods.StartCreateInstance("(J)V", GetType(), __args);
-        SetHandle(o.Handle, JniHandleOwnership.TransferLocalRef);
+        var __r = _members.InstanceMethods.StartCreateInstance("(J)V", GetType(), __args);
+        SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
         _members.InstanceMethods.FinishCreateInstance("(J)V", this, __args);
     }
 

@@ -82,8 +82,8 @@ public class STUHFL_T_Gb29768_Kill : Com.Brinotia.StuhflBridge.BR_Gb29768_Kill
         if (Handle != IntPtr.Zero)
             return;
 
-        var o = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
-        SetHandle(o.Handle, JniHandleOwnership.TransferLocalRef);
+        var __r = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+        SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
         _members.InstanceMethods.FinishCreateInstance("()V", this, null);
     }
 
@@ -103,8 +103,8 @@ public class STUHFL_T_Gb29768_Kill : Com.Brinotia.StuhflBridge.BR_Gb29768_Kill
             __args[1] = new JniArgumentValue(rfu);
             __args[2] = new JniArgumentValue(recom);
             __args[3] = new JniArgumentValue(tagReply);
-            var o = _members.InstanceMethods.StartCreateInstance("([BSSS)V", GetType(), __args);
-            SetHandle(o.Handle, JniHandleOwnership.TransferLocalRef);
+            var __r = _members.InstanceMethods.StartCreateInstance("([BSSS)V", GetType(), __args);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("([BSSS)V", this, __args);
         }
         finally
@@ -133,8 +133,8 @@ public class STUHFL_T_Gb29768_Kill : Com.Brinotia.StuhflBridge.BR_Gb29768_Kill
         {
             var __args = stackalloc JniArgumentValue[1];
             __args[0] = new JniArgumentValue(other == null ? IntPtr.Zero : other.Handle);
-            var o = _members.InstanceMethods.StartCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_T_Gb29768_Kill;)V", GetType(), __args);
-            SetHandle(o.Handle, JniHandleOwnership.TransferLocalRef);
+            var __r = _members.InstanceMethods.StartCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_T_Gb29768_Kill;)V", GetType(), __args);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_T_Gb29768_Kill;)V", this, __args);
         }
         finally

@@ -165,12 +165,12 @@ namespace Com.Brinotia.Stuhfl {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			JniObjectReference o;
+			JniObjectReference __r;
 			// StartCreateInstance builds the Java object, and the handle is attached before
 			// FinishCreateInstance runs the Java constructor, so callbacks into managed code
 			// during construction find this wrapper.
-			o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+			__r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

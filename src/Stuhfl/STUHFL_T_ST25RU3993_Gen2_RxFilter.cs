@@ -128,11 +128,11 @@ namespace Com.Brinotia.Stuhfl {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			JniObjectReference o;
+			JniObjectReference __r;
 			// The handle is attached before the Java constructor runs, so managed callbacks during
 			// construction can find this wrapper.
-			o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+			__r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

@@ -101,8 +101,8 @@ namespace Com.Brinotia.Stuhfl {
 			// StartCreateInstance receives the actual runtime type so a managed subclass gets its
 			// own Java class; FinishCreateInstance then runs the Java constructor only after
 			// SetHandle has tied the handle to this object.
-			JniObjectReference native__p = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
-			SetHandle (native__p.Handle, JniHandleOwnership.TransferLocalRef);
+			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -122,8 +122,8 @@ namespace Com.Brinotia.Stuhfl {
 				__args [0] = new JniArgumentValue ((antenna == null) ? IntPtr.Zero : ((global::Java.Lang.Object) antenna).Handle);
 				__args [1] = new JniArgumentValue (channelListIdx);
 				__args [2] = new JniArgumentValue ((caps == null) ? IntPtr.Zero : ((global::Java.Lang.Object) caps).Handle);
-				JniObjectReference native__p = _members.InstanceMethods.StartCreateInstance ("(Lcom/brinotia/stuhfl/STUHFL_E$USED_ANTENNA;BLcom/brinotia/stuhflBridge/BR_ST25RU3993_TuningCaps$STUHFL_T_ST25RU3993_Caps;)V", this.GetType (), __args);
-				SetHandle (native__p.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/brinotia/stuhfl/STUHFL_E$USED_ANTENNA;BLcom/brinotia/stuhflBridge/BR_ST25RU3993_TuningCaps$STUHFL_T_ST25RU3993_Caps;)V", this.GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/brinotia/stuhfl/STUHFL_E$USED_ANTENNA;BLcom/brinotia/stuhflBridge/BR_ST25RU3993_TuningCaps$STUHFL_T_ST25RU3993_Caps;)V", this, __args);
 			} finally {
 				// Only raw handles of antenna and caps sit in the argument buffer; KeepAlive stops
@@ -146,8 +146,8 @@ namespace Com.Brinotia.Stuhfl {
 				// Handle of the object to copy from; null is passed as a null reference and left
 				// to the Java side.
 				__args [0] = new JniArgumentValue ((other == null) ? IntPtr.Zero : ((global::Java.Lang.Object) other).Handle);
-				JniObjectReference native__p = _members.InstanceMethods.StartCreateInstance ("(Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_TuningCaps;)V", this.GetType (), __args);
-				SetHandle (native__p.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_TuningCaps;)V", this.GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_TuningCaps;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (other);

@@ -99,8 +99,8 @@ namespace Com.Brinotia.Stuhfl {
 
 			// Passing the runtime type lets a managed subclass be created as its own Java class
 			// rather than this base one.
-			JniObjectReference native__p = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
-			SetHandle (native__p.Handle, JniHandleOwnership.TransferLocalRef);
+			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -120,8 +120,8 @@ namespace Com.Brinotia.Stuhfl {
 				__args [2] = new JniArgumentValue ((usedAntenna == null) ? IntPtr.Zero : ((global::Java.Lang.Object) usedAntenna).Handle);
 				__args [3] = new JniArgumentValue (alternateAntennaInterval);
 				__args [4] = new JniArgumentValue (rfu);
-				JniObjectReference native__p = _members.InstanceMethods.StartCreateInstance ("(BBLcom/brinotia/stuhfl/STUHFL_E$USED_ANTENNA;IS)V", this.GetType (), __args);
-				SetHandle (native__p.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(BBLcom/brinotia/stuhfl/STUHFL_E$USED_ANTENNA;IS)V", this.GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(BBLcom/brinotia/stuhfl/STUHFL_E$USED_ANTENNA;IS)V", this, __args);
 			} finally {
 				// Only usedAntenna is kept alive because it is the one argument stored as a raw
@@ -142,8 +142,8 @@ namespace Com.Brinotia.Stuhfl {
 				// A null source is passed as a null reference and left to the Java copy
 				// constructor.
 				__args [0] = new JniArgumentValue ((other == null) ? IntPtr.Zero : ((global::Java.Lang.Object) other).Handle);
-				JniObjectReference native__p = _members.InstanceMethods.StartCreateInstance ("(Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_TxRxCfg;)V", this.GetType (), __args);
-				SetHandle (native__p.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_TxRxCfg;)V", this.GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_TxRxCfg;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (other);

@@ -57,8 +57,8 @@ namespace Com.Brinotia.Stuhfl {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			JniObjectReference native__p = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
-			SetHandle (native__p.Handle, JniHandleOwnership.TransferLocalRef);
+			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

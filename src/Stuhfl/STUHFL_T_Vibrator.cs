@@ -88,8 +88,8 @@ namespace Com.Brinotia.Stuhfl {
 
 			// Creation runs in two phases so the managed peer is bound to the handle before the
 			// Java constructor body runs and may call back into overridden methods.
-			var __handle = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (__handle.Handle, JniHandleOwnership.TransferLocalRef);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

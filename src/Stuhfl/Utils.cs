@@ -44,8 +44,8 @@ namespace Com.Brinotia.Stuhfl {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __handle = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (__handle.Handle, JniHandleOwnership.TransferLocalRef);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

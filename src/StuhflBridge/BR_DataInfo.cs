@@ -50,12 +50,12 @@ namespace Com.Brinotia.StuhflBridge
 				return;
 
 			const string __id = "()V";
-			JniObjectReference _o;
-			_o = JniPeerMembers.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			JniObjectReference __r;
+			__r = JniPeerMembers.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 			// The local reference from StartCreateInstance is handed to this wrapper, which then
 			// owns it; it must be set before FinishCreateInstance runs the Java constructor
 			// against this instance.
-			SetHandle (_o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			JniPeerMembers.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
 

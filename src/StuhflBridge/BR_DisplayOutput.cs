@@ -44,9 +44,9 @@ namespace Com.Brinotia.StuhflBridge
 				return;
 
 			const string __id = "()V";
-			JniObjectReference _o;
-			_o = JniPeerMembers.InstanceMethods.StartCreateInstance (__id, GetType (), null);
-			SetHandle (_o.Handle, JniHandleOwnership.TransferLocalRef);
+			JniObjectReference __r;
+			__r = JniPeerMembers.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			JniPeerMembers.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
 
