@@ -35,15 +35,15 @@ public class STUHFL_T_Gb29768_Inventory : Com.Brinotia.StuhflBridge.BR_Gb29768_I
             // ToLocalJniHandle makes a new local reference. An Invalid-typed JniObjectReference
             // does not own it, so finally frees it even if SetValue throws, because JNI local
             // reference slots are limited.
-            var native = JNIEnv.ToLocalJniHandle(value);
+            var native_value = JNIEnv.ToLocalJniHandle(value);
             try
             {
                 _members.InstanceFields.SetValue("reportOptions.Lcom/brinotia/stuhfl/STUHFL_E$REPORT_OPTION;", this,
-                    new JniObjectReference(native, JniObjectReferenceType.Invalid));
+                    new JniObjectReference(native_value, JniObjectReferenceType.Invalid));
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(native);
+                JNIEnv.DeleteLocalRef(native_value);
             }
         }
     }
@@ -66,15 +66,15 @@ public class STUHFL_T_Gb29768_Inventory : Com.Brinotia.StuhflBridge.BR_Gb29768_I
             JniHandleOwnership.TransferLocalRef);
         set
         {
-            var native = JNIEnv.ToLocalJniHandle(value);
+            var native_value = JNIEnv.ToLocalJniHandle(value);
             try
             {
                 _members.InstanceFields.SetValue("rssiMode.Lcom/brinotia/stuhfl/STUHFL_E$RSSI_MODE;", this,
-                    new JniObjectReference(native, JniObjectReferenceType.Invalid));
+                    new JniObjectReference(native_value, JniObjectReferenceType.Invalid));
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(native);
+                JNIEnv.DeleteLocalRef(native_value);
             }
         }
     }
@@ -87,15 +87,15 @@ public class STUHFL_T_Gb29768_Inventory : Com.Brinotia.StuhflBridge.BR_Gb29768_I
             JniHandleOwnership.TransferLocalRef);
         set
         {
-            var native = JNIEnv.ToLocalJniHandle(value);
+            var native_value = JNIEnv.ToLocalJniHandle(value);
             try
             {
                 _members.InstanceFields.SetValue("statistics.Lcom/brinotia/stuhflBridge/IRunnerListener$STUHFL_T_InventoryStatistics;", this,
-                    new JniObjectReference(native, JniObjectReferenceType.Invalid));
+                    new JniObjectReference(native_value, JniObjectReferenceType.Invalid));
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(native);
+                JNIEnv.DeleteLocalRef(native_value);
             }
         }
     }
@@ -110,15 +110,15 @@ public class STUHFL_T_Gb29768_Inventory : Com.Brinotia.StuhflBridge.BR_Gb29768_I
             JniHandleOwnership.TransferLocalRef);
         set
         {
-            var native = JavaList.ToLocalJniHandle(value);
+            var native_value = JavaList.ToLocalJniHandle(value);
             try
             {
                 _members.InstanceFields.SetValue("tagList.Ljava/util/List;", this,
-                    new JniObjectReference(native, JniObjectReferenceType.Invalid));
+                    new JniObjectReference(native_value, JniObjectReferenceType.Invalid));
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(native);
+                JNIEnv.DeleteLocalRef(native_value);
             }
         }
     }

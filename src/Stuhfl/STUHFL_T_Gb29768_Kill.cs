@@ -24,15 +24,15 @@ public class STUHFL_T_Gb29768_Kill : Com.Brinotia.StuhflBridge.BR_Gb29768_Kill
         {
             // This follows the same rule as the other setters: the local reference is freed in
             // finally, whether or not SetValue succeeds.
-            var native = JavaArray<byte>.ToLocalJniHandle(value);
+            var native_value = JavaArray<byte>.ToLocalJniHandle(value);
             try
             {
                 _members.InstanceFields.SetValue("pwd.[B", this,
-                    new JniObjectReference(native, JniObjectReferenceType.Invalid));
+                    new JniObjectReference(native_value, JniObjectReferenceType.Invalid));
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(native);
+                JNIEnv.DeleteLocalRef(native_value);
             }
         }
     }
