@@ -94,8 +94,7 @@ namespace Com.Brinotia.StuhflBridge
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				global::Java.Interop.JniArgumentValue* __w = __args;
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __w);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
 				// Copying back after the call is what lets the Java side fill the caller's buffer;
@@ -140,8 +139,7 @@ namespace Com.Brinotia.StuhflBridge
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				global::Java.Interop.JniArgumentValue* __w = __args;
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __w);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
 				// Contents are copied back even for a set call, so any change the Java side makes

@@ -82,8 +82,7 @@ namespace Com.Brinotia.StuhflBridge
 				// The Java object itself is passed, so the callee fills or reads the same
 				// DataRange the caller holds; a null p0 is sent as a null Java reference.
 				__args [0] = new JniArgumentValue (p0);
-				global::Java.Interop.JniArgumentValue* __w = __args;
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __w);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
 				// Keeps the managed peer of p0 alive until the Java call returns, so its handle
@@ -120,8 +119,7 @@ namespace Com.Brinotia.StuhflBridge
 				// Passed by reference, so the Java side reads whatever fields the caller set
 				// before this call.
 				__args [0] = new JniArgumentValue (p0);
-				global::Java.Interop.JniArgumentValue* __w = __args;
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __w);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
 				// Prevents collection of p0 while its handle is still in use by the virtual call.

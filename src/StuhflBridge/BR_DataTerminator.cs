@@ -84,8 +84,7 @@ namespace Com.Brinotia.StuhflBridge
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				global::Java.Interop.JniArgumentValue* __w = __args;
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __w);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
 				// The copy-back runs even if the Java call throws, so p0 reflects whatever the
@@ -129,8 +128,7 @@ namespace Com.Brinotia.StuhflBridge
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				global::Java.Interop.JniArgumentValue* __w = __args;
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __w);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
 				// The terminator buffer is copied back after a set too, so p0 may change on

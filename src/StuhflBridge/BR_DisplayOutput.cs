@@ -80,8 +80,7 @@ namespace Com.Brinotia.StuhflBridge
 				var __args = stackalloc JniArgumentValue [1];
 				// The Java object is passed by reference; a null p0 becomes a null Java argument.
 				__args [0] = new JniArgumentValue (p0);
-				global::Java.Interop.JniArgumentValue* __w = __args;
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __w);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
 				// Keeps p0 alive so its handle stays valid for the whole virtual call.
