@@ -170,10 +170,10 @@ public class STUHFL_T_Gb29768_Inventory : Com.Brinotia.StuhflBridge.BR_Gb29768_I
             // REPORT_OPTION. Reordering either side breaks the call. A null enum value goes across
             // as a null reference.
             var __args = stackalloc JniArgumentValue[4];
-            __args[0] = new JniArgumentValue(rssiMode == null ? IntPtr.Zero : ((Java.Lang.Object)(object)rssiMode).Handle);
+            __args[0] = new JniArgumentValue(rssiMode == null ? IntPtr.Zero : ((Java.Lang.Object)rssiMode).Handle);
             __args[1] = new JniArgumentValue(roundCnt);
             __args[2] = new JniArgumentValue(inventoryDelay);
-            __args[3] = new JniArgumentValue(reportOptions == null ? IntPtr.Zero : ((Java.Lang.Object)(object)reportOptions).Handle);
+            __args[3] = new JniArgumentValue(reportOptions == null ? IntPtr.Zero : ((Java.Lang.Object)reportOptions).Handle);
             var __r = _members.InstanceMethods.StartCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_E$RSSI_MODE;JILcom/brinotia/stuhfl/STUHFL_E$REPORT_OPTION;)V", GetType(), __args);
             SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("(Lcom/brinotia/stuhfl/STUHFL_E$RSSI_MODE;JILcom/brinotia/stuhfl/STUHFL_E$REPORT_OPTION;)V", this, __args);
@@ -256,7 +256,7 @@ public class STUHFL_T_Gb29768_Inventory : Com.Brinotia.StuhflBridge.BR_Gb29768_I
             var __args = stackalloc JniArgumentValue[1];
             // The listener must derive from Java.Lang.Object. Any other implementation fails this
             // cast with InvalidCastException.
-            __args[0] = new JniArgumentValue(listener == null ? IntPtr.Zero : ((Java.Lang.Object)(object)listener).Handle);
+            __args[0] = new JniArgumentValue(listener == null ? IntPtr.Zero : ((Java.Lang.Object)listener).Handle);
             var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("start.(Lcom/brinotia/stuhflBridge/IRunnerListener;)Lcom/brinotia/stuhfl/STUHFL_E$RET_CODE;", this, __args);
             return Java.Lang.Object.GetObject<STUHFL_E.RET_CODE>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }

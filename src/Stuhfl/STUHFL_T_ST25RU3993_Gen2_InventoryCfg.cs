@@ -198,7 +198,7 @@ namespace Com.Brinotia.Stuhfl {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null other is passed as a Java null reference. What the Java copy constructor
 				// does with it is decided on the Java side.
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) other) == null ? IntPtr.Zero : ((global::Java.Lang.Object) other).Handle);
+				__args [0] = new JniArgumentValue ((other == null) ? IntPtr.Zero : ((global::Java.Lang.Object) other).Handle);
 				var __o = _members.InstanceMethods.StartCreateInstance ("(Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_Gen2_InventoryCfg;)V", this.GetType (), __args);
 				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_Gen2_InventoryCfg;)V", this, __args);
@@ -222,11 +222,11 @@ namespace Com.Brinotia.Stuhfl {
 				// queryParams, adaptiveSensitivity. Each null argument becomes a Java null field,
 				// not a default object.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) option) == null ? IntPtr.Zero : ((global::Java.Lang.Object) option).Handle);
-				__args [1] = new JniArgumentValue (((global::Java.Lang.Object) antiCollision) == null ? IntPtr.Zero : ((global::Java.Lang.Object) antiCollision).Handle);
-				__args [2] = new JniArgumentValue (((global::Java.Lang.Object) autoTuning) == null ? IntPtr.Zero : ((global::Java.Lang.Object) autoTuning).Handle);
-				__args [3] = new JniArgumentValue (((global::Java.Lang.Object) queryParams) == null ? IntPtr.Zero : ((global::Java.Lang.Object) queryParams).Handle);
-				__args [4] = new JniArgumentValue (((global::Java.Lang.Object) adaptiveSensitivity) == null ? IntPtr.Zero : ((global::Java.Lang.Object) adaptiveSensitivity).Handle);
+				__args [0] = new JniArgumentValue ((option == null) ? IntPtr.Zero : ((global::Java.Lang.Object) option).Handle);
+				__args [1] = new JniArgumentValue ((antiCollision == null) ? IntPtr.Zero : ((global::Java.Lang.Object) antiCollision).Handle);
+				__args [2] = new JniArgumentValue ((autoTuning == null) ? IntPtr.Zero : ((global::Java.Lang.Object) autoTuning).Handle);
+				__args [3] = new JniArgumentValue ((queryParams == null) ? IntPtr.Zero : ((global::Java.Lang.Object) queryParams).Handle);
+				__args [4] = new JniArgumentValue ((adaptiveSensitivity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) adaptiveSensitivity).Handle);
 				var __o = _members.InstanceMethods.StartCreateInstance ("(Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_Gen2_InventoryCfg$Option;Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_Gen2_InventoryCfg$Anticollision;Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_Gen2_InventoryCfg$AutoTuning;Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_Gen2_InventoryCfg$QueryParams;Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_Gen2_InventoryCfg$AdaptiveSensitivity;)V", this.GetType (), __args);
 				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_Gen2_InventoryCfg$Option;Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_Gen2_InventoryCfg$Anticollision;Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_Gen2_InventoryCfg$AutoTuning;Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_Gen2_InventoryCfg$QueryParams;Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_Gen2_InventoryCfg$AdaptiveSensitivity;)V", this, __args);
@@ -746,7 +746,7 @@ namespace Com.Brinotia.Stuhfl {
 					__args [1] = new JniArgumentValue (interval);
 					__args [2] = new JniArgumentValue (level);
 					// A null algorithm is stored on the Java side as a null field value.
-					__args [3] = new JniArgumentValue (((global::Java.Lang.Object) algorithm) == null ? IntPtr.Zero : ((global::Java.Lang.Object) algorithm).Handle);
+					__args [3] = new JniArgumentValue ((algorithm == null) ? IntPtr.Zero : ((global::Java.Lang.Object) algorithm).Handle);
 					__args [4] = new JniArgumentValue (falsePositiveDetection);
 					var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 					SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
@@ -1050,8 +1050,8 @@ namespace Com.Brinotia.Stuhfl {
 					__args [0] = new JniArgumentValue ((__self == null) ? IntPtr.Zero : ((global::Java.Lang.Object) __self).Handle);
 					__args [1] = new JniArgumentValue (sel);
 					// Null session or target values go through as Java nulls.
-					__args [2] = new JniArgumentValue (((global::Java.Lang.Object) session) == null ? IntPtr.Zero : ((global::Java.Lang.Object) session).Handle);
-					__args [3] = new JniArgumentValue (((global::Java.Lang.Object) target) == null ? IntPtr.Zero : ((global::Java.Lang.Object) target).Handle);
+					__args [2] = new JniArgumentValue ((session == null) ? IntPtr.Zero : ((global::Java.Lang.Object) session).Handle);
+					__args [3] = new JniArgumentValue ((target == null) ? IntPtr.Zero : ((global::Java.Lang.Object) target).Handle);
 					__args [4] = new JniArgumentValue (toggleTarget);
 					__args [5] = new JniArgumentValue (targetDepletionMode);
 					var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);

@@ -159,7 +159,7 @@ namespace Com.Brinotia.Stuhfl
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null other reaches the Java constructor as a null reference.
-				__args [0] = new JniArgumentValue ((object) other == null ? IntPtr.Zero : ((global::Java.Lang.Object) other).Handle);
+				__args [0] = new JniArgumentValue (other == null ? IntPtr.Zero : ((global::Java.Lang.Object) other).Handle);
 				global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/brinotia/stuhfl/STUHFL_T_VersionBoard;)V", ((object) this).GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/brinotia/stuhfl/STUHFL_T_VersionBoard;)V", this, __args);

@@ -110,7 +110,7 @@ namespace Com.Brinotia.Stuhfl
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null other reaches the Java constructor as a null reference. The KeepAlive
 				// below keeps a non-null one's handle valid until the call ends.
-				__args [0] = new JniArgumentValue ((object) other == null ? IntPtr.Zero : ((global::Java.Lang.Object) other).Handle);
+				__args [0] = new JniArgumentValue (other == null ? IntPtr.Zero : ((global::Java.Lang.Object) other).Handle);
 				global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/brinotia/stuhfl/STUHFL_T_VersionLib;)V", ((object) this).GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/brinotia/stuhfl/STUHFL_T_VersionLib;)V", this, __args);
