@@ -14,7 +14,7 @@ namespace evroZo
         protected override global::Microsoft.Maui.Controls.Window CreateWindow(global::Microsoft.Maui.IActivationState activationState)
         {
             // Each window gets a new AppShell as its root page.
-            return new Microsoft.Maui.Controls.Window((global::Microsoft.Maui.Controls.Page)(new evroZo.AppShell()));
+            return new Microsoft.Maui.Controls.Window(new evroZo.AppShell());
         }
     }
 }
