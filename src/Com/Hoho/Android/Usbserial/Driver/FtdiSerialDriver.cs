@@ -117,7 +117,7 @@ namespace Com.Hoho.Android.Usbserial.Driver
 						new JniArgumentValue(device == null ? IntPtr.Zero : device.Handle),
 						new JniArgumentValue(portNumber)
 					};
-					JniObjectReference val = _members.InstanceMethods.StartCreateInstance(text, ((global::System.Object)this).@GetType(), ptr);
+					JniObjectReference val = _members.InstanceMethods.StartCreateInstance(text, GetType(), ptr);
 					// The handle is set between the two create steps so that Java callbacks made
 					// during construction already resolve to this managed peer.
 					SetHandle(val.Handle, JniHandleOwnership.TransferLocalRef);
@@ -141,7 +141,7 @@ namespace Com.Hoho.Android.Usbserial.Driver
 			{
 				if (cb_getDriver_GetDriver_Lcom_hoho_android_usbserial_driver_UsbSerialDriver_ == null)
 				{
-					cb_getDriver_GetDriver_Lcom_hoho_android_usbserial_driver_UsbSerialDriver_ = JNINativeWrapper.CreateDelegate((Delegate)new _JniMarshal_PP_L(n_GetDriver));
+					cb_getDriver_GetDriver_Lcom_hoho_android_usbserial_driver_UsbSerialDriver_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_L(n_GetDriver));
 				}
 				return cb_getDriver_GetDriver_Lcom_hoho_android_usbserial_driver_UsbSerialDriver_;
 			}
@@ -168,7 +168,7 @@ namespace Com.Hoho.Android.Usbserial.Driver
 			{
 				if (cb_getLatencyTimer_GetLatencyTimer_I == null)
 				{
-					cb_getLatencyTimer_GetLatencyTimer_I = JNINativeWrapper.CreateDelegate((Delegate)new _JniMarshal_PP_I(n_GetLatencyTimer));
+					cb_getLatencyTimer_GetLatencyTimer_I = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_I(n_GetLatencyTimer));
 				}
 				return cb_getLatencyTimer_GetLatencyTimer_I;
 			}
@@ -182,7 +182,7 @@ namespace Com.Hoho.Android.Usbserial.Driver
 			{
 				if (cb_setLatencyTimer_SetLatencyTimer_I_V == null)
 				{
-					cb_setLatencyTimer_SetLatencyTimer_I_V = JNINativeWrapper.CreateDelegate((Delegate)new _JniMarshal_PPI_V(n_SetLatencyTimer_I));
+					cb_setLatencyTimer_SetLatencyTimer_I_V = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPI_V(n_SetLatencyTimer_I));
 				}
 				return cb_setLatencyTimer_SetLatencyTimer_I_V;
 			}
@@ -222,7 +222,7 @@ namespace Com.Hoho.Android.Usbserial.Driver
 			{
 				if (cb_getSupportedControlLines_GetSupportedControlLines_Ljava_util_EnumSet_ == null)
 				{
-					cb_getSupportedControlLines_GetSupportedControlLines_Ljava_util_EnumSet_ = JNINativeWrapper.CreateDelegate((Delegate)new _JniMarshal_PP_L(n_GetSupportedControlLines));
+					cb_getSupportedControlLines_GetSupportedControlLines_Ljava_util_EnumSet_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_L(n_GetSupportedControlLines));
 				}
 				return cb_getSupportedControlLines_GetSupportedControlLines_Ljava_util_EnumSet_;
 			}
@@ -245,7 +245,7 @@ namespace Com.Hoho.Android.Usbserial.Driver
 			{
 				if (cb_closeInt_CloseInt_V == null)
 				{
-					cb_closeInt_CloseInt_V = JNINativeWrapper.CreateDelegate((Delegate)new _JniMarshal_PP_V(n_CloseInt));
+					cb_closeInt_CloseInt_V = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_V(n_CloseInt));
 				}
 				return cb_closeInt_CloseInt_V;
 			}
@@ -269,7 +269,7 @@ namespace Com.Hoho.Android.Usbserial.Driver
 			{
 				if (cb_openInt_OpenInt_V == null)
 				{
-					cb_openInt_OpenInt_V = JNINativeWrapper.CreateDelegate((Delegate)new _JniMarshal_PP_V(n_OpenInt));
+					cb_openInt_OpenInt_V = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_V(n_OpenInt));
 				}
 				return cb_openInt_OpenInt_V;
 			}
@@ -293,7 +293,7 @@ namespace Com.Hoho.Android.Usbserial.Driver
 			{
 				if (cb_readFilter_ReadFilter_arrayBI_I == null)
 				{
-					cb_readFilter_ReadFilter_arrayBI_I = JNINativeWrapper.CreateDelegate((Delegate)new _JniMarshal_PPLI_I(n_ReadFilter_arrayBI));
+					cb_readFilter_ReadFilter_arrayBI_I = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLI_I(n_ReadFilter_arrayBI));
 				}
 				return cb_readFilter_ReadFilter_arrayBI_I;
 			}
@@ -303,7 +303,7 @@ namespace Com.Hoho.Android.Usbserial.Driver
 				FtdiSerialDriver.FtdiSerialPort val = GetObject<FtdiSerialDriver.FtdiSerialPort>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The Java byte array is copied into a managed array, so changes made by
 				// ReadFilter live only in that copy until it is written back.
-				byte[] array = (byte[])(object)JNIEnv.GetArray(native_buffer, JniHandleOwnership.DoNotTransfer, typeof(byte));
+				byte[] array = (byte[])JNIEnv.GetArray(native_buffer, JniHandleOwnership.DoNotTransfer, typeof(byte));
 				int result = val.ReadFilter(array, totalBytesRead);
 				if (array != null)
 				{
@@ -348,7 +348,7 @@ namespace Com.Hoho.Android.Usbserial.Driver
 			{
 				if (cb_setParameters_SetParameters_IIII_V == null)
 				{
-					cb_setParameters_SetParameters_IIII_V = JNINativeWrapper.CreateDelegate((Delegate)new _JniMarshal_PPIIII_V(n_SetParameters_IIII));
+					cb_setParameters_SetParameters_IIII_V = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPIIII_V(n_SetParameters_IIII));
 				}
 				return cb_setParameters_SetParameters_IIII_V;
 			}
@@ -399,7 +399,7 @@ namespace Com.Hoho.Android.Usbserial.Driver
 					};
 					// The constructor signature string is fixed here, unlike the nested port type,
 					// because this class has no enclosing instance.
-					JniObjectReference val = _members.InstanceMethods.StartCreateInstance("(Landroid/hardware/usb/UsbDevice;)V", ((global::System.Object)this).@GetType(), ptr);
+					JniObjectReference val = _members.InstanceMethods.StartCreateInstance("(Landroid/hardware/usb/UsbDevice;)V", GetType(), ptr);
 					SetHandle(val.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance("(Landroid/hardware/usb/UsbDevice;)V", this, ptr);
 				}
@@ -416,7 +416,7 @@ namespace Com.Hoho.Android.Usbserial.Driver
 		{
 			if (cb_getDevice_GetDevice_Landroid_hardware_usb_UsbDevice_ == null)
 			{
-				cb_getDevice_GetDevice_Landroid_hardware_usb_UsbDevice_ = JNINativeWrapper.CreateDelegate((Delegate)new _JniMarshal_PP_L(n_GetDevice));
+				cb_getDevice_GetDevice_Landroid_hardware_usb_UsbDevice_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_L(n_GetDevice));
 			}
 			return cb_getDevice_GetDevice_Landroid_hardware_usb_UsbDevice_;
 		}
@@ -443,7 +443,7 @@ namespace Com.Hoho.Android.Usbserial.Driver
 		{
 			if (cb_getPorts_GetPorts_Ljava_util_List_ == null)
 			{
-				cb_getPorts_GetPorts_Ljava_util_List_ = JNINativeWrapper.CreateDelegate((Delegate)new _JniMarshal_PP_L(n_GetPorts));
+				cb_getPorts_GetPorts_Ljava_util_List_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_L(n_GetPorts));
 			}
 			return cb_getPorts_GetPorts_Ljava_util_List_;
 		}
