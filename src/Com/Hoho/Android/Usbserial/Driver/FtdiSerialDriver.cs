@@ -102,7 +102,7 @@ namespace Com.Hoho.Android.Usbserial.Driver
 				// The JNI constructor signature is built from the outer driver type, so
 				// its class name must stay registered under the same JNI name or the
 				// Java constructor lookup fails.
-				global::System.String text = "(L" + JNIEnv.GetJniName(typeof(FtdiSerialDriver)) + ";Landroid/hardware/usb/UsbDevice;I)V";
+				string __id = "(L" + JNIEnv.GetJniName(typeof(FtdiSerialDriver)) + ";Landroid/hardware/usb/UsbDevice;I)V";
 				// A non-zero handle here means the runtime is wrapping an existing Java object, so
 				// no new Java instance is created.
 				if (Handle != IntPtr.Zero)
@@ -111,17 +111,17 @@ namespace Com.Hoho.Android.Usbserial.Driver
 				}
 				try
 				{
-					JniArgumentValue* ptr = stackalloc JniArgumentValue[3]
+					JniArgumentValue* __args = stackalloc JniArgumentValue[3]
 					{
 						new JniArgumentValue(__self == null ? IntPtr.Zero : __self.Handle),
 						new JniArgumentValue(device == null ? IntPtr.Zero : device.Handle),
 						new JniArgumentValue(portNumber)
 					};
-					JniObjectReference val = _members.InstanceMethods.StartCreateInstance(text, GetType(), ptr);
+					JniObjectReference __r = _members.InstanceMethods.StartCreateInstance(__id, GetType(), __args);
 					// The handle is set between the two create steps so that Java callbacks made
 					// during construction already resolve to this managed peer.
-					SetHandle(val.Handle, JniHandleOwnership.TransferLocalRef);
-					_members.InstanceMethods.FinishCreateInstance(text, this, ptr);
+					SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
+					_members.InstanceMethods.FinishCreateInstance(__id, this, __args);
 				}
 				finally
 				{
@@ -210,11 +210,11 @@ namespace Com.Hoho.Android.Usbserial.Driver
 				[Register("setLatencyTimer", "(I)V", "GetSetLatencyTimer_IHandler")]
 				set
 				{
-					JniArgumentValue* ptr = stackalloc JniArgumentValue[1]
+					JniArgumentValue* __args = stackalloc JniArgumentValue[1]
 					{
 						new JniArgumentValue(value)
 					};
-					_members.InstanceMethods.InvokeVirtualVoidMethod("setLatencyTimer.(I)V", this, ptr);
+					_members.InstanceMethods.InvokeVirtualVoidMethod("setLatencyTimer.(I)V", this, __args);
 				}
 			}
 
@@ -300,16 +300,16 @@ namespace Com.Hoho.Android.Usbserial.Driver
 
 			private static int n_ReadFilter_arrayBI(IntPtr jnienv, IntPtr native__this, IntPtr native_buffer, int totalBytesRead)
 			{
-				FtdiSerialDriver.FtdiSerialPort val = GetObject<FtdiSerialDriver.FtdiSerialPort>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				FtdiSerialDriver.FtdiSerialPort __this = GetObject<FtdiSerialDriver.FtdiSerialPort>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The Java byte array is copied into a managed array, so changes made by
 				// ReadFilter live only in that copy until it is written back.
-				byte[] array = (byte[])JNIEnv.GetArray(native_buffer, JniHandleOwnership.DoNotTransfer, typeof(byte));
-				int result = val.ReadFilter(array, totalBytesRead);
-				if (array != null)
+				byte[] buffer = (byte[])JNIEnv.GetArray(native_buffer, JniHandleOwnership.DoNotTransfer, typeof(byte));
+				int result = __this.ReadFilter(buffer, totalBytesRead);
+				if (buffer != null)
 				{
 					// The write-back is needed because the Java caller reads the filtered bytes
 					// from its own buffer, not from the managed copy.
-					JNIEnv.CopyArray(array, native_buffer);
+					JNIEnv.CopyArray(buffer, native_buffer);
 				}
 				return result;
 			}
@@ -319,17 +319,17 @@ namespace Com.Hoho.Android.Usbserial.Driver
 			{
 				// A null buffer is passed to Java as a null array; in that case nothing is copied
 				// back or freed afterwards.
-				IntPtr intPtr = JNIEnv.NewArray(buffer);
+				IntPtr native_buffer = JNIEnv.NewArray(buffer);
 				try
 				{
-					JniArgumentValue* ptr = stackalloc JniArgumentValue[2]
+					JniArgumentValue* __args = stackalloc JniArgumentValue[2]
 					{
-						new JniArgumentValue(intPtr),
+						new JniArgumentValue(native_buffer),
 						new JniArgumentValue(totalBytesRead)
 					};
 					// The result is the count returned by the Java readFilter, which may differ
 					// from totalBytesRead; callers should use it, not the input length.
-					return _members.InstanceMethods.InvokeVirtualInt32Method("readFilter.([BI)I", this, ptr);
+					return _members.InstanceMethods.InvokeVirtualInt32Method("readFilter.([BI)I", this, __args);
 				}
 				finally
 				{
@@ -337,8 +337,8 @@ namespace Com.Hoho.Android.Usbserial.Driver
 					{
 						// The copy-back runs before the local reference is deleted, since the
 						// array cannot be read once its reference is gone.
-						JNIEnv.CopyArray(intPtr, buffer);
-						JNIEnv.DeleteLocalRef(intPtr);
+						JNIEnv.CopyArray(native_buffer, buffer);
+						JNIEnv.DeleteLocalRef(native_buffer);
 					}
 					global::System.GC.KeepAlive(buffer);
 				}
@@ -367,14 +367,14 @@ namespace Com.Hoho.Android.Usbserial.Driver
 			{
 				// Argument order must match the (IIII)V signature: baud rate, data bits, stop
 				// bits, parity.
-				JniArgumentValue* ptr = stackalloc JniArgumentValue[4]
+				JniArgumentValue* __args = stackalloc JniArgumentValue[4]
 				{
 					new JniArgumentValue(baudRate),
 					new JniArgumentValue(dataBits),
 					new JniArgumentValue(stopBits),
 					new JniArgumentValue(parity)
 				};
-				_members.InstanceMethods.InvokeVirtualVoidMethod("setParameters.(IIII)V", this, ptr);
+				_members.InstanceMethods.InvokeVirtualVoidMethod("setParameters.(IIII)V", this, __args);
 			}
 		}
 
@@ -393,15 +393,15 @@ namespace Com.Hoho.Android.Usbserial.Driver
 			{
 				try
 				{
-					JniArgumentValue* ptr = stackalloc JniArgumentValue[1]
+					JniArgumentValue* __args = stackalloc JniArgumentValue[1]
 					{
 						new JniArgumentValue(device == null ? IntPtr.Zero : device.Handle)
 					};
 					// The constructor signature string is fixed here, unlike the nested port type,
 					// because this class has no enclosing instance.
-					JniObjectReference val = _members.InstanceMethods.StartCreateInstance("(Landroid/hardware/usb/UsbDevice;)V", GetType(), ptr);
-					SetHandle(val.Handle, JniHandleOwnership.TransferLocalRef);
-					_members.InstanceMethods.FinishCreateInstance("(Landroid/hardware/usb/UsbDevice;)V", this, ptr);
+					JniObjectReference __r = _members.InstanceMethods.StartCreateInstance("(Landroid/hardware/usb/UsbDevice;)V", GetType(), __args);
+					SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
+					_members.InstanceMethods.FinishCreateInstance("(Landroid/hardware/usb/UsbDevice;)V", this, __args);
 				}
 				finally
 				{
