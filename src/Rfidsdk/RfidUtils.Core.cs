@@ -311,10 +311,10 @@ namespace Com.Brinotia.Rfidsdk
             // The order matters. Start allocates the Java object, SetHandle binds this wrapper to
             // it, and Finish runs the Java constructor. Binding before Finish means callbacks made
             // during construction can find this managed peer.
-            var __id = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+            var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
             // TransferLocalRef hands the local reference to the wrapper, which replaces it with
             // its own longer-lived reference. The caller must not delete it afterwards.
-            SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
         }
 

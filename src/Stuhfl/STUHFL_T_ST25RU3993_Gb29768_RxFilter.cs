@@ -21,11 +21,11 @@ namespace Com.Brinotia.Stuhfl {
 				return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Stuhfl.STUHFL_E.GB29768_BLF> (_members.InstanceFields.GetObjectValue ("blf.Lcom/brinotia/stuhfl/STUHFL_E$GB29768_BLF;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __id = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
+				var native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("blf.Lcom/brinotia/stuhfl/STUHFL_E$GB29768_BLF;", this, new global::Java.Interop.JniObjectReference (__id));
+					_members.InstanceFields.SetValue ("blf.Lcom/brinotia/stuhfl/STUHFL_E$GB29768_BLF;", this, new global::Java.Interop.JniObjectReference (native_value));
 				} finally {
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (__id);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -43,11 +43,11 @@ namespace Com.Brinotia.Stuhfl {
 				return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Stuhfl.STUHFL_E.GB29768_CODING> (_members.InstanceFields.GetObjectValue ("coding.Lcom/brinotia/stuhfl/STUHFL_E$GB29768_CODING;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __id = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
+				var native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("coding.Lcom/brinotia/stuhfl/STUHFL_E$GB29768_CODING;", this, new global::Java.Interop.JniObjectReference (__id));
+					_members.InstanceFields.SetValue ("coding.Lcom/brinotia/stuhfl/STUHFL_E$GB29768_CODING;", this, new global::Java.Interop.JniObjectReference (native_value));
 				} finally {
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (__id);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

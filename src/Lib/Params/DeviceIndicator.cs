@@ -62,8 +62,8 @@ namespace Com.Brinotia.Lib.Params {
 			// These three steps must stay in this order. The handle has to be attached before the
 			// Java constructor finishes, so any callback it makes into managed overrides finds
 			// this peer.
-			var __id = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -83,8 +83,8 @@ namespace Com.Brinotia.Lib.Params {
 				__args [0] = new JniArgumentValue ((led == null) ? IntPtr.Zero : ((global::Java.Lang.Object) led).Handle);
 				__args [1] = new JniArgumentValue (vibrator);
 				__args [2] = new JniArgumentValue ((beeper == null) ? IntPtr.Zero : ((global::Java.Lang.Object) beeper).Handle);
-				var __id = _members.InstanceMethods.StartCreateInstance ("(Lcom/brinotia/lib/types/LEDIndicator;ZLcom/brinotia/lib/types/BeepIndicator;)V", GetType (), __args);
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/brinotia/lib/types/LEDIndicator;ZLcom/brinotia/lib/types/BeepIndicator;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/brinotia/lib/types/LEDIndicator;ZLcom/brinotia/lib/types/BeepIndicator;)V", this, __args);
 			} finally {
 				// Keeps the argument wrappers reachable until the JNI call returns. Otherwise the

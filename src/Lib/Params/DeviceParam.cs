@@ -65,8 +65,8 @@ namespace Com.Brinotia.Lib.Params {
 				__args [0] = new JniArgumentValue ((id == null) ? IntPtr.Zero : ((global::Java.Lang.Object) id).Handle);
 				// The handle must be set between start and finish so Java callbacks during
 				// construction resolve to this instance.
-				var __id = _members.InstanceMethods.StartCreateInstance ("(Lcom/brinotia/lib/types/DeviceParamID;)V", GetType (), __args);
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/brinotia/lib/types/DeviceParamID;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/brinotia/lib/types/DeviceParamID;)V", this, __args);
 			} finally {
 				// Keeps id reachable until the Java constructor has returned.
@@ -87,8 +87,8 @@ namespace Com.Brinotia.Lib.Params {
 				// defaultValue is any Java object. Managed values must already be Java objects,
 				// for example boxed through Java.Lang.Integer.
 				__args [1] = new JniArgumentValue ((defaultValue == null) ? IntPtr.Zero : ((global::Java.Lang.Object) defaultValue).Handle);
-				var __id = _members.InstanceMethods.StartCreateInstance ("(Lcom/brinotia/lib/types/DeviceParamID;Ljava/lang/Object;)V", GetType (), __args);
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/brinotia/lib/types/DeviceParamID;Ljava/lang/Object;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/brinotia/lib/types/DeviceParamID;Ljava/lang/Object;)V", this, __args);
 			} finally {
 				// Both arguments stay alive until construction completes, so their handles are not

@@ -73,8 +73,8 @@ public sealed class ChargingStatus : Java.Lang.Enum
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_name);
-			var __id = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/brinotia/lib/types/ChargingStatus;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.ChargingStatus> (__id.Handle, JniHandleOwnership.TransferLocalRef);
+			var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/brinotia/lib/types/ChargingStatus;", __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.ChargingStatus> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_name);
 		}

@@ -101,8 +101,8 @@ public sealed class ConnectionMode : Java.Lang.Enum
 			__args [0] = new JniArgumentValue (native_name);
 			// Uses Java valueOf(String), which matches the declared constant names such as
 			// "bleHID", not the C# property names.
-			var __id = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/brinotia/lib/types/ConnectionMode;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.ConnectionMode> (__id.Handle, JniHandleOwnership.TransferLocalRef);
+			var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/brinotia/lib/types/ConnectionMode;", __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.ConnectionMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_name);
 		}

@@ -90,8 +90,8 @@ public sealed class DataCollectionMode : Java.Lang.Enum
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_name);
 			// The name must match a declared Java constant name, such as "semiAuto".
-			var __id = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/brinotia/lib/types/DataCollectionMode;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.DataCollectionMode> (__id.Handle, JniHandleOwnership.TransferLocalRef);
+			var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/brinotia/lib/types/DataCollectionMode;", __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.DataCollectionMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_name);
 		}

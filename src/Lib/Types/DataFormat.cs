@@ -72,8 +72,8 @@ public sealed class DataFormat : Java.Lang.Enum, IEnumType
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_name);
 			// Java valueOf(String) matches the declared constant name exactly, for example "HEX".
-			var __id = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/brinotia/lib/types/DataFormat;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.DataFormat> (__id.Handle, JniHandleOwnership.TransferLocalRef);
+			var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/brinotia/lib/types/DataFormat;", __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.DataFormat> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_name);
 		}
@@ -90,8 +90,8 @@ public sealed class DataFormat : Java.Lang.Enum, IEnumType
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_name);
-			var __id = _members.StaticMethods.InvokeObjectMethod ("valueOfName.(Ljava/lang/String;)Lcom/brinotia/lib/types/DataFormat;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.DataFormat> (__id.Handle, JniHandleOwnership.TransferLocalRef);
+			var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOfName.(Ljava/lang/String;)Lcom/brinotia/lib/types/DataFormat;", __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.DataFormat> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_name);
 		}

@@ -79,8 +79,8 @@ public sealed class DataInfo : Java.Lang.Enum, IEnumType
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_name);
-			var __id = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/brinotia/lib/types/DataInfo;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.DataInfo> (__id.Handle, JniHandleOwnership.TransferLocalRef);
+			var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/brinotia/lib/types/DataInfo;", __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.DataInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_name);
 		}
@@ -97,8 +97,8 @@ public sealed class DataInfo : Java.Lang.Enum, IEnumType
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_name);
-			var __id = _members.StaticMethods.InvokeObjectMethod ("valueOfName.(Ljava/lang/String;)Lcom/brinotia/lib/types/DataInfo;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.DataInfo> (__id.Handle, JniHandleOwnership.TransferLocalRef);
+			var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOfName.(Ljava/lang/String;)Lcom/brinotia/lib/types/DataInfo;", __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.DataInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_name);
 		}

@@ -586,8 +586,8 @@ namespace Com.Brinotia.Lib.Protocol.Unirfidcmd.Types
             {
                 var __a = stackalloc JniArgumentValue[1];
                 __a[0] = new JniArgumentValue(native_name);
-                var __id = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/brinotia/lib/protocol/unirfidcmd/types/UniRfidCmdEventId;", __a);
-                return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Protocol.Unirfidcmd.Types.UniRfidCmdEventId>(__id.Handle, JniHandleOwnership.TransferLocalRef);
+                var __rm = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/brinotia/lib/protocol/unirfidcmd/types/UniRfidCmdEventId;", __a);
+                return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Protocol.Unirfidcmd.Types.UniRfidCmdEventId>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
