@@ -10,6 +10,7 @@ namespace Com.Brinotia.Lib.Event {
 		/// The Java barcode callback interface. The runtime wraps Java implementations in
 		/// IBarcodeEventListenerInvoker.
 		/// </summary>
+		[Register ("onBarcodeEvent", "(Lcom/brinotia/lib/event/params/BarcodeEventArgs;)V", "GetOnBarcodeEvent_Lcom_brinotia_lib_event_params_BarcodeEventArgs_Handler:Com.Brinotia.Lib.Event.IBarcodeEventListenerInvoker, evroZo")]
 		void OnBarcodeEvent (global::Com.Brinotia.Lib.Event.Params.BarcodeEventArgs p0);
 	}
 }
